@@ -37,6 +37,14 @@ namespace GarriTo
         }
 
         /// <summary>
+        /// An instance for initFormSet alone: it leaves the shared form and its built controls as
+        /// they are.
+        /// </summary>
+        public initForm()
+        {
+        }
+
+        /// <summary>
         /// 標準語言設定
         /// </summary>
         public void Language()
@@ -131,34 +139,7 @@ namespace GarriTo
             //Basic Setting
             Project_Struct.Baisc.label14.Text = "Utility Default Language Setting will be the FIRST country and codepage.";
             Project_Struct.Baisc.label1.Text = "Language Setting:";
-            Project_Struct.Baisc.Ifont.Items.Clear();
-
-            // The language list is read from a file named Language in the program folder. If the
-            // file is missing, Ifont stays empty and nothing is selected.
-            FileInfo f = new FileInfo(System.Windows.Forms.Application.StartupPath+"\\Language");
-            if( f.Exists )
-            {
-                StreamReader sr = new StreamReader( new FileStream(System.Windows.Forms.Application.StartupPath+"\\Language", FileMode.Open) );
-            
-                // Each line of the file becomes one item, in file order. The Peek check skips the
-                // loop for an empty file, which would otherwise add one null line.
-                if(sr.Peek() != -1)
-                {
-                    do{
-                        Project_Struct.Baisc.Ifont.Items.Add( sr.ReadLine() );
-                    }while(sr.Peek() != -1);
-
-                }
-
-                if(Project_Struct.Baisc.Ifont.Items.Count != 0)
-                {
-                    // The first line of the file is the selected default, which matches the
-                    // caption in label14.
-                    Project_Struct.Baisc.Ifont.SelectedIndex=0;
-                }
-                       
-            }
- 
+            LoadLanguageList();
 
             Project_Struct.Baisc.label2.Text = "Compound Word:";
             Project_Struct.Baisc.CompoundWord.Items.Clear();
@@ -361,6 +342,41 @@ namespace GarriTo
             Project_Struct.From.Enabled = true;  
 
             Project_Struct.initFlag = true;
+        }
+
+        /// <summary>
+        /// Fills the language list from the Language file; initFormSet and Reload both use it.
+        /// </summary>
+        public void LoadLanguageList()
+        {
+            Project_Struct.Baisc.Ifont.Items.Clear();
+
+            // The language list is read from a file named Language in the program folder. If the
+            // file is missing, Ifont stays empty and nothing is selected.
+            FileInfo f = new FileInfo(System.Windows.Forms.Application.StartupPath+"\\Language");
+            if( f.Exists )
+            {
+                StreamReader sr = new StreamReader( new FileStream(System.Windows.Forms.Application.StartupPath+"\\Language", FileMode.Open) );
+            
+                // Each line of the file becomes one item, in file order. The Peek check skips the
+                // loop for an empty file, which would otherwise add one null line.
+                if(sr.Peek() != -1)
+                {
+                    do{
+                        Project_Struct.Baisc.Ifont.Items.Add( sr.ReadLine() );
+                    }while(sr.Peek() != -1);
+
+                }
+                sr.Close();
+
+                if(Project_Struct.Baisc.Ifont.Items.Count != 0)
+                {
+                    // The first line of the file is the selected default, which matches the
+                    // caption in label14.
+                    Project_Struct.Baisc.Ifont.SelectedIndex=0;
+                }
+                       
+            }
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace IxmeTra
 			//=================================================================================
 			
 			ProjectForm Project_Struct1;
-			CommonEvent Common_Event = null;
+			CommonEvent Common_Event = new CommonEvent();
 			
 			Project_Struct1=Project_Struct;
 			// A help click shows its text, restores the cursor and clears HelpFlag, so only the
@@ -89,7 +89,7 @@ namespace IxmeTra
 			//=================================================================================
 			//back default image show
 			//=================================================================================
-			initForm ExUtility_Obj=null;
+			initForm ExUtility_Obj=new initForm();
 
 			if (Project_Struct.HelpFlag)
 			{

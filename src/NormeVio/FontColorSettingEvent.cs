@@ -153,7 +153,7 @@ namespace NormeVio
 		/// </summary>
 		private void Click(Object sender, EventArgs e)
 		{				
-			CommonEvent Common_Event=null;
+			CommonEvent Common_Event=new CommonEvent();
 			if (Project_Struct.HelpFlag)
 			{
 				switch((int)((Label)sender).Tag)
@@ -420,7 +420,7 @@ namespace NormeVio
 			// The HEX box decides whether the text goes to SendHEX or to SendText.
 			if (Project_Struct.FontColor.CheckHEX.Checked) 
 			{
-				COMMONCOM SendHEX_obj=null;
+				COMMONCOM SendHEX_obj=new COMMONCOM();
 				// The baud argument is the combobox SelectedIndex, not a rate in bits per second.
 				if (SendHEX_obj.SendHEX(Com,Project_Struct.groupBox.ComPort.Text,Project_Struct.groupBox.Baud.SelectedIndex,Project_Struct.FontColor.MessageBox.Text))
 				{
@@ -435,7 +435,7 @@ namespace NormeVio
 			}
 			else
 			{
-				COMMONCOM SendText_Obj=null;
+				COMMONCOM SendText_Obj=new COMMONCOM();
 
 				if (SendText_Obj.SendText(Com,Project_Struct.groupBox.ComPort.Text,Project_Struct.groupBox.Baud.SelectedIndex,Project_Struct.FontColor.MessageBox.Text))
 				{
@@ -463,7 +463,7 @@ namespace NormeVio
 				Com.DtrEnable = true;
 				if (Project_Struct.FontColor.CheckHEX.Checked) 
 				{
-					COMMONCOM SendHEX_obj=null;
+					COMMONCOM SendHEX_obj=new COMMONCOM();
 					if (SendHEX_obj.SendHEX(Com,Project_Struct.groupBox.ComPort.Text,Project_Struct.groupBox.Baud.SelectedIndex,Project_Struct.FontColor.MessageBox.Text))
 					{
 						return;
@@ -476,7 +476,7 @@ namespace NormeVio
 				}
 				else
 				{
-					COMMONCOM SendText_Obj=null;
+					COMMONCOM SendText_Obj=new COMMONCOM();
 
 					if (SendText_Obj.SendText(Com,Project_Struct.groupBox.ComPort.Text,Project_Struct.groupBox.Baud.SelectedIndex,Project_Struct.FontColor.MessageBox.Text))
 					{

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using BradeDex;
-using Jalvirix_CommonFunction;
 using RenteTo;
 
 namespace WelteVo {
