@@ -204,11 +204,11 @@ namespace CydeRex
 				if (Project_Struct.Graphic.GraphicList.SelectedIndex > 0)	
 					{
 					tmp=Project_Struct.Graphic.GraphicList.SelectedIndex;
-					// Puts a copy of the selected item above it and then removes the selected
-					// entry. The selection is restored one row up only when SaveImageList
-					// succeeds.
+					// Puts a copy of the selected item above it and then removes the original,
+					// now one row further down. The selection is restored one row up only when
+					// SaveImageList succeeds.
 					Project_Struct.Graphic.GraphicList.Items.Insert (Project_Struct.Graphic.GraphicList.SelectedIndex-1,Project_Struct.Graphic.GraphicList.SelectedItem.ToString ());
-					Project_Struct.Graphic.GraphicList.Items.RemoveAt (Project_Struct.Graphic.GraphicList.SelectedIndex);
+					Project_Struct.Graphic.GraphicList.Items.RemoveAt (tmp+1);
 					if(SaveImageList ())
 						{
 						Project_Struct.Graphic.GraphicList.SelectedIndex=tmp-1;
@@ -343,6 +343,7 @@ namespace CydeRex
 					// still names it.
 					DeleteFile (Project_Struct.Graphic.GraphicList.SelectedItem.ToString ());
 					Project_Struct.Graphic.GraphicList.Items.RemoveAt (Project_Struct.Graphic.GraphicList.SelectedIndex);
+					TD777ImageCount--;
 					SaveImageList ();
 					}
 	            // Once the list is empty, the per-item buttons are disabled. Otherwise selection

@@ -2,7 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using System.IO.Ports;
 using BradeDex;
+using MeldeVio;
 namespace RenteTo
 {
 	public class CommonEvent
@@ -199,6 +201,83 @@ namespace RenteTo
 					break;
 				default:
 					break;
+			}
+		}
+		/// <summary>
+		/// Each text line beside its row of hex boxes: Line 1 with 20 boxes, Line 2 and the nine
+		/// scroll lines with 40 each.
+		/// </summary>
+		public TextBox[][] HexLines(ProjectForm Project_Struct){
+			ProjectBasic Baisc=Project_Struct.Baisc;
+			return new TextBox[][]{Baisc.Textx,Baisc.Textx2,Baisc.Line9_Textx1,Baisc.Line9_Textx2,Baisc.Line9_Textx3,Baisc.Line9_Textx4,Baisc.Line9_Textx5,Baisc.Line9_Textx6,Baisc.Line9_Textx7,Baisc.Line9_Textx8,Baisc.Line9_Textx9};
+		}
+		public TextBox[] TextLines(ProjectForm Project_Struct){
+			ProjectBasic Baisc=Project_Struct.Baisc;
+			return new TextBox[]{Baisc.Line1_String,Baisc.Line2_String,Baisc.Line9_Textbox1,Baisc.Line9_Textbox2,Baisc.Line9_Textbox3,Baisc.Line9_Textbox4,Baisc.Line9_Textbox5,Baisc.Line9_Textbox6,Baisc.Line9_Textbox7,Baisc.Line9_Textbox8,Baisc.Line9_Textbox9};
+		}
+		/// <summary>
+		/// Each character of a line goes to its hex box as four hex digits ("A" is 0041); boxes
+		/// past the end of the text are emptied.
+		/// </summary>
+		public void RunStrToHex(ProjectForm Project_Struct){
+			TextBox[][] HexBoxes=this.HexLines(Project_Struct);
+			TextBox[] Lines=this.TextLines(Project_Struct);
+			for(int i=0;i<Lines.Length;i++){
+				for(int j=0;j<HexBoxes[i].Length;j++){
+					if(j<Lines[i].Text.Length){
+						HexBoxes[i][j].Text=((int)Lines[i].Text[j]).ToString("X4");
+					}
+					else{
+						HexBoxes[i][j].Text="";
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Each line is rebuilt from its non-empty hex boxes, in order.
+		/// </summary>
+		public void RunHexToStr(ProjectForm Project_Struct){
+			TextBox[][] HexBoxes=this.HexLines(Project_Struct);
+			TextBox[] Lines=this.TextLines(Project_Struct);
+			for(int i=0;i<Lines.Length;i++){
+				string Text="";
+				foreach(TextBox HexBox in HexBoxes[i]){
+					if(HexBox.Text!=""){
+						Text+=(char)Convert.ToInt32(HexBox.Text,16);
+					}
+				}
+				Lines[i].Text=Text;
+			}
+		}
+		/// <summary>
+		/// Lists the serial ports again, keeping the chosen one when it is still there.
+		/// </summary>
+		public void CheckCOMPort(ProjectForm Project_Struct){
+			string Current=Project_Struct.groupBox.ComPort.Text;
+			Project_Struct.groupBox.ComPort.Items.Clear();
+			Project_Struct.groupBox.ComPort.Items.AddRange(SerialPort.GetPortNames());
+			Project_Struct.groupBox.ComPort.SelectedIndex=Project_Struct.groupBox.ComPort.Items.IndexOf(Current);
+		}
+		/// <summary>
+		/// Adds the serial ports to the list and selects the first entry on which the display
+		/// answers the settings read; when none answers nothing is selected.
+		/// </summary>
+		public unsafe void ScanTD777COMPort(ProjectForm Project_Struct){
+			COMMONCOM COMMONCOMCtrl=new COMMONCOM();
+			sbyte* SettingBuff=stackalloc sbyte[157];
+			sbyte* ColorBuff=stackalloc sbyte[540];
+			foreach(string PortName in SerialPort.GetPortNames()){
+				if(!Project_Struct.groupBox.ComPort.Items.Contains(PortName)){
+					Project_Struct.groupBox.ComPort.Items.Add(PortName);
+				}
+			}
+			for(int i=0;i<Project_Struct.groupBox.ComPort.Items.Count;i++){
+				SerialPort VFDCOM=new SerialPort();
+				VFDCOM.DtrEnable=true;
+				if(COMMONCOMCtrl.TD777_GetSetting(VFDCOM,Project_Struct.groupBox.ComPort.Items[i].ToString(),Project_Struct.groupBox.Baud.SelectedIndex,SettingBuff,ColorBuff)){
+					Project_Struct.groupBox.ComPort.SelectedIndex=i;
+					return;
+				}
 			}
 		}
 		/// <summary>
