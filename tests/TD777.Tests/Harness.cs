@@ -79,7 +79,12 @@ namespace TD777.Tests
 
         public static object Call(object target, string name, params object[] args)
         {
-            return target.GetType().GetMethods(Members).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(target, args);
+            for (Type type = target.GetType(); ; type = type.BaseType)
+            {
+                MethodInfo method = type.GetMethods(Members | BindingFlags.DeclaredOnly).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
+                if (method != null)
+                    return method.Invoke(target, args);
+            }
         }
 
         /// <summary>Raises a control's event the way a user's action does, through its On... method.</summary>
@@ -188,6 +193,8 @@ namespace TD777.Tests
 
         public void Start()
         {
+            lock (Log)
+                Log.Clear();
             var info = new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "display.py") + "\" --port " + Port + " --dir \"" + Dir + "\"")
             {
                 UseShellExecute = false,
