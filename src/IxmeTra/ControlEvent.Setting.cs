@@ -106,15 +106,18 @@ namespace IxmeTra
 			}
 		}
 
-		private unsafe bool Send768(byte[] Buff)
+		//sends 768 bytes with Send1B65 and says whether it worked
+		private unsafe void Download(byte[] Buff, string Success)
 		{
 			COMMONCOM COMMONCOMCtrl = new COMMONCOM();
 			SerialPort VFDCOM = new SerialPort();
 			VFDCOM.DtrEnable = true;
+			bool Done;
 			fixed (byte* pBuff = Buff)
 			{
-				return COMMONCOMCtrl.Send1B65(VFDCOM, Project_Struct.groupBox.ComPort.Text, Project_Struct.groupBox.Baud.SelectedIndex, (sbyte*)pBuff);
+				Done = COMMONCOMCtrl.Send1B65(VFDCOM, Project_Struct.groupBox.ComPort.Text, Project_Struct.groupBox.Baud.SelectedIndex, (sbyte*)pBuff);
 			}
+			MessageBox.Show(Done ? Success : "Connect Error !!", "TD777 Setup Utility");
 		}
 
 		private unsafe void GetSetVFD_Click(Object sender, EventArgs e)
@@ -165,14 +168,7 @@ namespace IxmeTra
 			Buff[1] = 101;
 			SettingToBlock().CopyTo(Buff, 2);
 			ColorToBlock().CopyTo(Buff, 2 + SettingSize);
-			if (Send768(Buff))
-			{
-				MessageBox.Show("Download Setting Success!!!", "TD777 Setup Utility");
-			}
-			else
-			{
-				MessageBox.Show("Connect Error !!", "TD777 Setup Utility");
-			}
+			Download(Buff, "Download Setting Success!!!");
 		}
 
 		private void Line9DowSetToVFD_Click(Object sender, EventArgs e)
@@ -194,14 +190,7 @@ namespace IxmeTra
 			{
 				PutHex(Buff, 3 + i * 80, HexBoxes[2 + i]);
 			}
-			if (Send768(Buff))
-			{
-				MessageBox.Show("Download Scroll Text Success!!!", "TD777 Setup Utility");
-			}
-			else
-			{
-				MessageBox.Show("Connect Error !!", "TD777 Setup Utility");
-			}
+			Download(Buff, "Download Scroll Text Success!!!");
 		}
 
 		//=================================================================================
