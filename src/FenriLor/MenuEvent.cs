@@ -71,11 +71,13 @@ namespace FenriLor
                 }				
 			}
 		/// <summary>
-		/// This restores the idle look from the constructor, but not on the current page.
+		/// This restores the idle look from the constructor, but not on the current page, nor
+		/// while the pointer is still over the label (Mono raises a leave when BorderStyle
+		/// recreates the label under the pointer).
 		/// </summary>
 		void MouseLeave(Object sender, EventArgs e)
 		    {
-            if (Project_Struct.Menu.Index!= Convert.ToInt16 (((Label)sender).Tag))
+            if (Project_Struct.Menu.Index!= Convert.ToInt16 (((Label)sender).Tag) && !((Label)sender).ClientRectangle.Contains(((Label)sender).PointToClient(Control.MousePosition)))
                 {
                  ((Label)sender).BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;               
                 ((Label)sender).ForeColor=Color.Black;	            

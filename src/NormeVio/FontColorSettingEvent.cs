@@ -138,8 +138,9 @@ namespace NormeVio
 		private void MouseLeave(Object sender, EventArgs e)
 		{
 			// Restores the idle look only on labels that are not the current mode, matching
-			// MouseEnter.
-			if (Project_Struct.FontColor.FontMode != Convert.ToInt16 (((Label)sender).Tag))
+			// MouseEnter, and not while the pointer is still over the label (Mono raises a
+			// leave when BorderStyle recreates the label under the pointer).
+			if (Project_Struct.FontColor.FontMode != Convert.ToInt16 (((Label)sender).Tag) && !((Label)sender).ClientRectangle.Contains(((Label)sender).PointToClient(Control.MousePosition)))
 			{
 				((Label)sender).BorderStyle = BorderStyle.FixedSingle ;
 				((Label)sender).ForeColor = Color.Black;	
