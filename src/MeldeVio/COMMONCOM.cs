@@ -192,10 +192,6 @@ namespace MeldeVio
             int       nCmdSize;
             byte []  cMsg;
 
-	        // The rate in effect before this call is remembered so that ChangeDef can restore it
-	        // on every exit path.
-	        int nOldBaud = serialPort.BaudRate;
-
             // Mode true stores the image into slot No, and the slot number is truncated to a byte.
             // Mode false sends the two-byte command without a slot.
             if (Mode == true)
@@ -228,6 +224,9 @@ namespace MeldeVio
             {
 			    serialPort.BaudRate = 19200;
             }        
+            // The chosen rate is the display's normal rate, the one ChangeDef returns to on every
+            // exit path.
+            int nOldBaud = serialPort.BaudRate;
 
             if (CheckComPort(serialPort, true) == false)
             {//check available
@@ -306,7 +305,6 @@ namespace MeldeVio
             byte[] cVFDCmd;
 
             byte[]	   cMsg;
-            int	   nOldBaud = serialPort.BaudRate;
 
 	        serialPort.PortName = COMName;
 
@@ -318,6 +316,7 @@ namespace MeldeVio
             {
 				serialPort.BaudRate = 19200;
             }
+            int	   nOldBaud = serialPort.BaudRate;
 
 
             if (CheckComPort(serialPort, true) == false)
@@ -472,7 +471,6 @@ namespace MeldeVio
 		
 		    byte []   RetBuff;
 
-            int       nOldBaudRate = serialPort.BaudRate;
             serialPort.PortName = COMName;
 
             if (BaudRate == 0)
@@ -483,6 +481,7 @@ namespace MeldeVio
             {
 			    serialPort.BaudRate = 19200;
             }
+            int       nOldBaudRate = serialPort.BaudRate;
 
             if (CheckComPort(serialPort, true) == false)
             {//check available

@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using BradeDex;
+using MeldeVio;
 using Xunit;
 
 namespace TD777.Tests
@@ -229,6 +231,21 @@ namespace TD777.Tests
             Assert.Equal(Screen(100, (x, y) => Colours[1]).Select(Q), Ppm(display["graphic_00.ppm"]));
             Assert.Equal(Screen(100, (x, y) => Colours[0]).Select(Q), Ppm(display["graphic_01.ppm"]));
             Assert.Equal(new[] { 2 * 224640, 2 * 224640 }, new[] { g.GraphicSendStatuBar.Value, g.GraphicSendStatuBar.Maximum });
+        });
+
+        // At 19200 the display's normal rate is 19200: a send on a new port, as the page makes
+        // one, leaves it there once the display is back from the fast rate.
+        [Fact]
+        public void SendsAt19200ReturnTo19200() => Run((display, app, g) =>
+        {
+            var com = new COMMONCOM();
+            g.GraphicSendStatuBar.Maximum = 3 * 224640;
+            var port = new SerialPort();
+            Assert.True(com.ImageFileSend(port, app.P.groupBox.ComPort.Text, 1, g.GraphicSendStatuBar, new byte[224640], true, 0));
+            Assert.Equal(19200, port.BaudRate);
+            port = new SerialPort();
+            Assert.True(com.ImageListSend(port, app.P.groupBox.ComPort.Text, 1, g.GraphicSendStatuBar, new byte[2, 224640], true, 2));
+            Assert.Equal(19200, port.BaudRate);
         });
 
         [Fact]
