@@ -253,15 +253,11 @@ namespace BradeDex
     {
         public ProjectGroupBox groupBox;
         public ProjectMenu Menu;
-        /// <summary>
-        /// The field name Baisc is spelled as shown. Any code that uses it must match that spelling
-        /// exactly.
-        /// </summary>
-        public ProjectBasic Baisc;
+        public ProjectBasic Basic;
         public ProjectGraphic Graphic;
         public ProjectFontColor FontColor;
         public ProjectAdvice Advice;
-        public Form From;
+        public Form Form;
         public PictureBox Title;
         public Label labelVersion;
         public PictureBox Cls;
@@ -305,7 +301,7 @@ namespace BradeDex
             // reads them.
             this.groupBox = new ProjectGroupBox();
             this.Menu = new ProjectMenu();
-            this.Baisc = new ProjectBasic();
+            this.Basic = new ProjectBasic();
             this.Graphic = new ProjectGraphic();
             this.FontColor = new ProjectFontColor();
             this.Advice = new ProjectAdvice();

@@ -65,7 +65,7 @@ namespace GarriTo
             Project_Struct.initFlag = false;
 
             // set Text
-            Project_Struct.From.Text = "TD777 Setup Utility";
+            Project_Struct.Form.Text = "TD777 Setup Utility";
             Project_Struct.Cls.Image = Project_Struct.imageList2.Images[1];
             Project_Struct.Help.Image = Project_Struct.imageList1.Images[0];
 
@@ -137,89 +137,89 @@ namespace GarriTo
             Project_Struct.Graphic.GraphicColorCtrl.Value = 255;
 
             //Basic Setting
-            Project_Struct.Baisc.label14.Text = "Utility Default Language Setting will be the FIRST country and codepage.";
-            Project_Struct.Baisc.label1.Text = "Language Setting:";
+            Project_Struct.Basic.label14.Text = "Utility Default Language Setting will be the FIRST country and codepage.";
+            Project_Struct.Basic.label1.Text = "Language Setting:";
             LoadLanguageList();
 
-            Project_Struct.Baisc.label2.Text = "Compound Word:";
-            Project_Struct.Baisc.CompoundWord.Items.Clear();
-            Project_Struct.Baisc.CompoundWord.Items.Add("DISABLE" + " (Default)");
-            Project_Struct.Baisc.CompoundWord.Items.Add("Traditional Chinese");
-            Project_Struct.Baisc.CompoundWord.Items.Add("Simple Chinese");
-            Project_Struct.Baisc.CompoundWord.Items.Add("Japanese");
-            Project_Struct.Baisc.CompoundWord.SelectedIndex=0;
+            Project_Struct.Basic.label2.Text = "Compound Word:";
+            Project_Struct.Basic.CompoundWord.Items.Clear();
+            Project_Struct.Basic.CompoundWord.Items.Add("DISABLE" + " (Default)");
+            Project_Struct.Basic.CompoundWord.Items.Add("Traditional Chinese");
+            Project_Struct.Basic.CompoundWord.Items.Add("Simple Chinese");
+            Project_Struct.Basic.CompoundWord.Items.Add("Japanese");
+            Project_Struct.Basic.CompoundWord.SelectedIndex=0;
 
-            Project_Struct.Baisc.label3.Text = "Screensaver Setting:";
-            Project_Struct.Baisc.standbymode.Items.Clear();
-            Project_Struct.Baisc.standbymode.Items.Add("1.2x20 with Steady Graphic(Default)");
-            Project_Struct.Baisc.standbymode.Items.Add("2.Fullscreen Graphic Scrolling");
-            Project_Struct.Baisc.standbymode.Items.Add("3.2x20 with Scrolling Graphic");
-            Project_Struct.Baisc.standbymode.Items.Add("4.Fullscreen Font Scrolling");
-            Project_Struct.Baisc.standbymode.Items.Add("5.9x20 Scroll");
-            Project_Struct.Baisc.standbymode.SelectedIndex=0;
+            Project_Struct.Basic.label3.Text = "Screensaver Setting:";
+            Project_Struct.Basic.standbymode.Items.Clear();
+            Project_Struct.Basic.standbymode.Items.Add("1.2x20 with Steady Graphic(Default)");
+            Project_Struct.Basic.standbymode.Items.Add("2.Fullscreen Graphic Scrolling");
+            Project_Struct.Basic.standbymode.Items.Add("3.2x20 with Scrolling Graphic");
+            Project_Struct.Basic.standbymode.Items.Add("4.Fullscreen Font Scrolling");
+            Project_Struct.Basic.standbymode.Items.Add("5.9x20 Scroll");
+            Project_Struct.Basic.standbymode.SelectedIndex=0;
 
-            Project_Struct.Baisc.welcome_speed.Items.Clear();
-            Project_Struct.Baisc.welcome_speed.Items.Add("High Speed Scrolling");
-            Project_Struct.Baisc.welcome_speed.Items.Add("Slower Speed Scrolling");
-            Project_Struct.Baisc.welcome_speed.Items.Add("Flip every 3 secs");
-            Project_Struct.Baisc.welcome_speed.Items.Add("Flip every 10 secs");
-            Project_Struct.Baisc.welcome_speed.Items.Add("Flip every 20 secs");
-            Project_Struct.Baisc.welcome_speed.Items.Add("Flip every 30 secs");
-            Project_Struct.Baisc.welcome_speed.Items.Add("Flip every 40 secs");
-            Project_Struct.Baisc.welcome_speed.Items.Add("Flip every 50 secs");
-            Project_Struct.Baisc.welcome_speed.Items.Add("Flip every 60 secs");
+            Project_Struct.Basic.welcome_speed.Items.Clear();
+            Project_Struct.Basic.welcome_speed.Items.Add("High Speed Scrolling");
+            Project_Struct.Basic.welcome_speed.Items.Add("Slower Speed Scrolling");
+            Project_Struct.Basic.welcome_speed.Items.Add("Flip every 3 secs");
+            Project_Struct.Basic.welcome_speed.Items.Add("Flip every 10 secs");
+            Project_Struct.Basic.welcome_speed.Items.Add("Flip every 20 secs");
+            Project_Struct.Basic.welcome_speed.Items.Add("Flip every 30 secs");
+            Project_Struct.Basic.welcome_speed.Items.Add("Flip every 40 secs");
+            Project_Struct.Basic.welcome_speed.Items.Add("Flip every 50 secs");
+            Project_Struct.Basic.welcome_speed.Items.Add("Flip every 60 secs");
             // Index 2 selects "Flip every 3 secs".
-            Project_Struct.Baisc.welcome_speed.SelectedIndex=2;
+            Project_Struct.Basic.welcome_speed.SelectedIndex=2;
 
-            Project_Struct.Baisc.VFDMode.Items.Clear();
-            Project_Struct.Baisc.VFDMode.Items.Add("24*24 (2)");
-            Project_Struct.Baisc.VFDMode.Items.Add("24*24 (4)");
-            Project_Struct.Baisc.VFDMode.Items.Add("24*24 (9)");
-            Project_Struct.Baisc.VFDMode.Items.Add("24*48 (2)" + " (Default)");
-            Project_Struct.Baisc.VFDMode.Items.Add("24*48 (4)");
+            Project_Struct.Basic.VFDMode.Items.Clear();
+            Project_Struct.Basic.VFDMode.Items.Add("24*24 (2)");
+            Project_Struct.Basic.VFDMode.Items.Add("24*24 (4)");
+            Project_Struct.Basic.VFDMode.Items.Add("24*24 (9)");
+            Project_Struct.Basic.VFDMode.Items.Add("24*48 (2)" + " (Default)");
+            Project_Struct.Basic.VFDMode.Items.Add("24*48 (4)");
             // Index 3 is the item marked "(Default)".
-            Project_Struct.Baisc.VFDMode.SelectedIndex=3;
+            Project_Struct.Basic.VFDMode.SelectedIndex=3;
 
-            Project_Struct.Baisc.label4.Text   = "Screensaver";
-            Project_Struct.Baisc.label5.Text   = "Scrolling Speed:";
-            Project_Struct.Baisc.label6.Text   = "Graphic";
-            Project_Struct.Baisc.label7.Text   = "Start at No:";
+            Project_Struct.Basic.label4.Text   = "Screensaver";
+            Project_Struct.Basic.label5.Text   = "Scrolling Speed:";
+            Project_Struct.Basic.label6.Text   = "Graphic";
+            Project_Struct.Basic.label7.Text   = "Start at No:";
             // The items 1 to 14 in this list are added in Create, so this works only after Create
             // has run.
-            Project_Struct.Baisc.welcome_Graphic_start.SelectedIndex =0;
-            Project_Struct.Baisc.label8.Text   = "End at No:";
-            Project_Struct.Baisc.label9.Text   = "Hex:";
-            Project_Struct.Baisc.label10.Text  = "Line 1 :";
-            Project_Struct.Baisc.Line1_String.Text = "* CUSTOMER DISPLAY *";
-            Project_Struct.Baisc.label11.Text  = "Hex:";
-            Project_Struct.Baisc.label12.Text  = "Line 2 :";
-            Project_Struct.Baisc.label13.Text  = "VFD Mode";
-            Project_Struct.Baisc.Line2_String.Text = "**HAVE A NICE DAY AND THANK YOU**       ";
-            Project_Struct.Baisc.Line1_scroll.Checked = true;
-            Project_Struct.Baisc.Line1_scroll.Text = "Line 1 scroll";
-            Project_Struct.Baisc.Line2_scroll.Checked = true;
-            Project_Struct.Baisc.Line2_scroll.Text = "Line 2 scroll";
+            Project_Struct.Basic.welcome_Graphic_start.SelectedIndex =0;
+            Project_Struct.Basic.label8.Text   = "End at No:";
+            Project_Struct.Basic.label9.Text   = "Hex:";
+            Project_Struct.Basic.label10.Text  = "Line 1 :";
+            Project_Struct.Basic.Line1_String.Text = "* CUSTOMER DISPLAY *";
+            Project_Struct.Basic.label11.Text  = "Hex:";
+            Project_Struct.Basic.label12.Text  = "Line 2 :";
+            Project_Struct.Basic.label13.Text  = "VFD Mode";
+            Project_Struct.Basic.Line2_String.Text = "**HAVE A NICE DAY AND THANK YOU**       ";
+            Project_Struct.Basic.Line1_scroll.Checked = true;
+            Project_Struct.Basic.Line1_scroll.Text = "Line 1 scroll";
+            Project_Struct.Basic.Line2_scroll.Checked = true;
+            Project_Struct.Basic.Line2_scroll.Text = "Line 2 scroll";
 
-            Project_Struct.Baisc.Line9_Label2.Text  = "Hex:";
-            Project_Struct.Baisc.Line9_Label4.Text  = "Hex:";
-            Project_Struct.Baisc.Line9_Label6.Text  = "Hex:";
-            Project_Struct.Baisc.Line9_Label8.Text  = "Hex:";
-            Project_Struct.Baisc.Line9_Label10.Text = "Hex:";
-            Project_Struct.Baisc.Line9_Label12.Text = "Hex:";
-            Project_Struct.Baisc.Line9_Label14.Text = "Hex:";
-            Project_Struct.Baisc.Line9_Label16.Text = "Hex:";
-            Project_Struct.Baisc.Line9_Label18.Text = "Hex:";
-            Project_Struct.Baisc.Line9_Label1.Text  = "Line 1 :";
-            Project_Struct.Baisc.Line9_Label3.Text  = "Line 2 :";
-            Project_Struct.Baisc.Line9_Label5.Text  = "Line 3 :";
-            Project_Struct.Baisc.Line9_Label7.Text  = "Line 4 :";
-            Project_Struct.Baisc.Line9_Label9.Text  = "Line 5 :";
-            Project_Struct.Baisc.Line9_Label11.Text = "Line 6 :";
-            Project_Struct.Baisc.Line9_Label13.Text = "Line 7 :";
-            Project_Struct.Baisc.Line9_Label15.Text = "Line 8 :";
-            Project_Struct.Baisc.Line9_Label17.Text = "Line 9 :";
-            Project_Struct.Baisc.Line9_Downloadsetbtn.Text = "Download Scroll\nText Setting";
-            Project_Struct.Baisc.Line9LabelText.Text = "You can change the color of font and ground at “Character Color Setting” Sheet.";
+            Project_Struct.Basic.Line9_Label2.Text  = "Hex:";
+            Project_Struct.Basic.Line9_Label4.Text  = "Hex:";
+            Project_Struct.Basic.Line9_Label6.Text  = "Hex:";
+            Project_Struct.Basic.Line9_Label8.Text  = "Hex:";
+            Project_Struct.Basic.Line9_Label10.Text = "Hex:";
+            Project_Struct.Basic.Line9_Label12.Text = "Hex:";
+            Project_Struct.Basic.Line9_Label14.Text = "Hex:";
+            Project_Struct.Basic.Line9_Label16.Text = "Hex:";
+            Project_Struct.Basic.Line9_Label18.Text = "Hex:";
+            Project_Struct.Basic.Line9_Label1.Text  = "Line 1 :";
+            Project_Struct.Basic.Line9_Label3.Text  = "Line 2 :";
+            Project_Struct.Basic.Line9_Label5.Text  = "Line 3 :";
+            Project_Struct.Basic.Line9_Label7.Text  = "Line 4 :";
+            Project_Struct.Basic.Line9_Label9.Text  = "Line 5 :";
+            Project_Struct.Basic.Line9_Label11.Text = "Line 6 :";
+            Project_Struct.Basic.Line9_Label13.Text = "Line 7 :";
+            Project_Struct.Basic.Line9_Label15.Text = "Line 8 :";
+            Project_Struct.Basic.Line9_Label17.Text = "Line 9 :";
+            Project_Struct.Basic.Line9_Downloadsetbtn.Text = "Download Scroll\nText Setting";
+            Project_Struct.Basic.Line9LabelText.Text = "You can change the color of font and ground at “Character Color Setting” Sheet.";
 
             // Font and Ground setting
             Project_Struct.FontColor.labelFont1.Text    = "Example:";
@@ -331,7 +331,7 @@ namespace GarriTo
             }              
             // The form is disabled during the port scan so the user cannot act on it until a port
             // is chosen. It is enabled again straight afterwards.
-            Project_Struct.From.Enabled = false;
+            Project_Struct.Form.Enabled = false;
             ProjectEvent.ScanTD777COMPort(Project_Struct);
             // If the scan selects no port, the first entry is selected, which is COM1 when the
             // list held nothing else.
@@ -339,7 +339,7 @@ namespace GarriTo
             {
                 Project_Struct.groupBox.ComPort.SelectedIndex = 0;
             }           
-            Project_Struct.From.Enabled = true;  
+            Project_Struct.Form.Enabled = true;  
 
             Project_Struct.initFlag = true;
         }
@@ -349,7 +349,7 @@ namespace GarriTo
         /// </summary>
         public void LoadLanguageList()
         {
-            Project_Struct.Baisc.Ifont.Items.Clear();
+            Project_Struct.Basic.Ifont.Items.Clear();
 
             // The language list is read from a file named Language in the program folder. If the
             // file is missing, Ifont stays empty and nothing is selected.
@@ -363,17 +363,17 @@ namespace GarriTo
                 if(sr.Peek() != -1)
                 {
                     do{
-                        Project_Struct.Baisc.Ifont.Items.Add( sr.ReadLine() );
+                        Project_Struct.Basic.Ifont.Items.Add( sr.ReadLine() );
                     }while(sr.Peek() != -1);
 
                 }
                 sr.Close();
 
-                if(Project_Struct.Baisc.Ifont.Items.Count != 0)
+                if(Project_Struct.Basic.Ifont.Items.Count != 0)
                 {
                     // The first line of the file is the selected default, which matches the
                     // caption in label14.
-                    Project_Struct.Baisc.Ifont.SelectedIndex=0;
+                    Project_Struct.Basic.Ifont.SelectedIndex=0;
                 }
                        
             }
@@ -391,83 +391,83 @@ namespace GarriTo
             // k+1.
             for (int i=0 ; i<14 ; i++)
             {
-                Project_Struct.Baisc.welcome_Graphic_start.Items.Add( Convert.ToString(i+1) );
+                Project_Struct.Basic.welcome_Graphic_start.Items.Add( Convert.ToString(i+1) );
             }
 
             // 動態建立文字輸入Total
-            Project_Struct.Baisc.Textx = new TextBox[20];
+            Project_Struct.Basic.Textx = new TextBox[20];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Textx[i] = new TextBox();
-                Project_Struct.Baisc.Textx[i].Width = 45;
-                Project_Struct.Baisc.Textx[i].Height = 20;
-                Project_Struct.Baisc.Textx[i].Top = 50;
+                Project_Struct.Basic.Textx[i] = new TextBox();
+                Project_Struct.Basic.Textx[i].Width = 45;
+                Project_Struct.Basic.Textx[i].Height = 20;
+                Project_Struct.Basic.Textx[i].Top = 50;
                 // Boxes are 45 px wide with a 5 px gap, starting at x 52. For example, i = 9 gives
                 // 50*9+52 = 502.
-                Project_Struct.Baisc.Textx[i].Left = (Project_Struct.Baisc.Textx[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Textx[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Textx[i].Left = (Project_Struct.Basic.Textx[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Textx[i].CharacterCasing = CharacterCasing.Upper;
                 // Each box takes up to four upper-case characters, which the hex view fills in.
-                Project_Struct.Baisc.Textx[i].MaxLength = 4;
-                Project_Struct.Baisc.Line1_Panel.Controls.Add(Project_Struct.Baisc.Textx[i]);
+                Project_Struct.Basic.Textx[i].MaxLength = 4;
+                Project_Struct.Basic.Line1_Panel.Controls.Add(Project_Struct.Basic.Textx[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Textx[i] = new TextBox();
-                Project_Struct.Baisc.Textx[i].Width = 45;
-                Project_Struct.Baisc.Textx[i].Height = 20;
-                Project_Struct.Baisc.Textx[i].Top = 80;
-                Project_Struct.Baisc.Textx[i].Left = (Project_Struct.Baisc.Textx[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Textx[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Textx[i].MaxLength = 4;
-                Project_Struct.Baisc.Line1_Panel.Controls.Add(Project_Struct.Baisc.Textx[i]);
+                Project_Struct.Basic.Textx[i] = new TextBox();
+                Project_Struct.Basic.Textx[i].Width = 45;
+                Project_Struct.Basic.Textx[i].Height = 20;
+                Project_Struct.Basic.Textx[i].Top = 80;
+                Project_Struct.Basic.Textx[i].Left = (Project_Struct.Basic.Textx[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Textx[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Textx[i].MaxLength = 4;
+                Project_Struct.Basic.Line1_Panel.Controls.Add(Project_Struct.Basic.Textx[i]);
             }
 
             // 動態建立文字輸入Line2
-            Project_Struct.Baisc.Textx2 = new TextBox[40];
+            Project_Struct.Basic.Textx2 = new TextBox[40];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Textx2[i] = new TextBox();
-                Project_Struct.Baisc.Textx2[i].Width = 45;
-                Project_Struct.Baisc.Textx2[i].Height = 20;
-                Project_Struct.Baisc.Textx2[i].Top = 50;
-                Project_Struct.Baisc.Textx2[i].Left = (Project_Struct.Baisc.Textx2[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Textx2[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Textx2[i].MaxLength = 4;
-                Project_Struct.Baisc.Line2_Panel.Controls.Add(Project_Struct.Baisc.Textx2[i]);
+                Project_Struct.Basic.Textx2[i] = new TextBox();
+                Project_Struct.Basic.Textx2[i].Width = 45;
+                Project_Struct.Basic.Textx2[i].Height = 20;
+                Project_Struct.Basic.Textx2[i].Top = 50;
+                Project_Struct.Basic.Textx2[i].Left = (Project_Struct.Basic.Textx2[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Textx2[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Textx2[i].MaxLength = 4;
+                Project_Struct.Basic.Line2_Panel.Controls.Add(Project_Struct.Basic.Textx2[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Textx2[i] = new TextBox();
-                Project_Struct.Baisc.Textx2[i].Width = 45;
-                Project_Struct.Baisc.Textx2[i].Height = 20;
-                Project_Struct.Baisc.Textx2[i].Top = 80;
-                Project_Struct.Baisc.Textx2[i].Left = (Project_Struct.Baisc.Textx2[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Textx2[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Textx2[i].MaxLength = 4;
-                Project_Struct.Baisc.Line2_Panel.Controls.Add(Project_Struct.Baisc.Textx2[i]);
+                Project_Struct.Basic.Textx2[i] = new TextBox();
+                Project_Struct.Basic.Textx2[i].Width = 45;
+                Project_Struct.Basic.Textx2[i].Height = 20;
+                Project_Struct.Basic.Textx2[i].Top = 80;
+                Project_Struct.Basic.Textx2[i].Left = (Project_Struct.Basic.Textx2[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Textx2[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Textx2[i].MaxLength = 4;
+                Project_Struct.Basic.Line2_Panel.Controls.Add(Project_Struct.Basic.Textx2[i]);
             }
             for (int i=20 ; i<30 ; i++)
             {
-                Project_Struct.Baisc.Textx2[i] = new TextBox();
-                Project_Struct.Baisc.Textx2[i].Width = 45;
-                Project_Struct.Baisc.Textx2[i].Height = 20;
-                Project_Struct.Baisc.Textx2[i].Top = 110;
-                Project_Struct.Baisc.Textx2[i].Left = (Project_Struct.Baisc.Textx2[i].Width + 5) * (i-20) + 52;
-                Project_Struct.Baisc.Textx2[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Textx2[i].MaxLength = 4;
-                Project_Struct.Baisc.Line2_Panel.Controls.Add(Project_Struct.Baisc.Textx2[i]);
+                Project_Struct.Basic.Textx2[i] = new TextBox();
+                Project_Struct.Basic.Textx2[i].Width = 45;
+                Project_Struct.Basic.Textx2[i].Height = 20;
+                Project_Struct.Basic.Textx2[i].Top = 110;
+                Project_Struct.Basic.Textx2[i].Left = (Project_Struct.Basic.Textx2[i].Width + 5) * (i-20) + 52;
+                Project_Struct.Basic.Textx2[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Textx2[i].MaxLength = 4;
+                Project_Struct.Basic.Line2_Panel.Controls.Add(Project_Struct.Basic.Textx2[i]);
             }
 
             for (int i=30 ; i<40 ; i++)
             {
-                Project_Struct.Baisc.Textx2[i] = new TextBox();
-                Project_Struct.Baisc.Textx2[i].Width = 45;
-                Project_Struct.Baisc.Textx2[i].Height = 20;
-                Project_Struct.Baisc.Textx2[i].Top = 140;
-                Project_Struct.Baisc.Textx2[i].Left = (Project_Struct.Baisc.Textx2[i].Width + 5) * (i-30) + 52;
-                Project_Struct.Baisc.Textx2[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Textx2[i].MaxLength = 4;
-                Project_Struct.Baisc.Line2_Panel.Controls.Add(Project_Struct.Baisc.Textx2[i]);
+                Project_Struct.Basic.Textx2[i] = new TextBox();
+                Project_Struct.Basic.Textx2[i].Width = 45;
+                Project_Struct.Basic.Textx2[i].Height = 20;
+                Project_Struct.Basic.Textx2[i].Top = 140;
+                Project_Struct.Basic.Textx2[i].Left = (Project_Struct.Basic.Textx2[i].Width + 5) * (i-30) + 52;
+                Project_Struct.Basic.Textx2[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Textx2[i].MaxLength = 4;
+                Project_Struct.Basic.Line2_Panel.Controls.Add(Project_Struct.Basic.Textx2[i]);
             }
 
 
@@ -478,418 +478,418 @@ namespace GarriTo
 
             // Each of the nine scroll lines gets its own panel and its own 40-box array, laid out
             // the same way as Textx2.
-            Project_Struct.Baisc.Line9_Textx1 = new TextBox[40];
+            Project_Struct.Basic.Line9_Textx1 = new TextBox[40];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx1[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx1[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx1[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx1[i].Top = 50;
-                Project_Struct.Baisc.Line9_Textx1[i].Left = (Project_Struct.Baisc.Line9_Textx1[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Line9_Textx1[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx1[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel1.Controls.Add(Project_Struct.Baisc.Line9_Textx1[i]);
+                Project_Struct.Basic.Line9_Textx1[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx1[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx1[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx1[i].Top = 50;
+                Project_Struct.Basic.Line9_Textx1[i].Left = (Project_Struct.Basic.Line9_Textx1[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Line9_Textx1[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx1[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel1.Controls.Add(Project_Struct.Basic.Line9_Textx1[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx1[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx1[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx1[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx1[i].Top = 80;
-                Project_Struct.Baisc.Line9_Textx1[i].Left = (Project_Struct.Baisc.Line9_Textx1[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Line9_Textx1[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx1[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel1.Controls.Add(Project_Struct.Baisc.Line9_Textx1[i]);
+                Project_Struct.Basic.Line9_Textx1[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx1[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx1[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx1[i].Top = 80;
+                Project_Struct.Basic.Line9_Textx1[i].Left = (Project_Struct.Basic.Line9_Textx1[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Line9_Textx1[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx1[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel1.Controls.Add(Project_Struct.Basic.Line9_Textx1[i]);
             }
             for (int i=20 ; i<30 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx1[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx1[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx1[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx1[i].Top = 110;
-                Project_Struct.Baisc.Line9_Textx1[i].Left = (Project_Struct.Baisc.Line9_Textx1[i].Width + 5) * (i-20) + 52;
-                Project_Struct.Baisc.Line9_Textx1[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx1[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel1.Controls.Add(Project_Struct.Baisc.Line9_Textx1[i]);
+                Project_Struct.Basic.Line9_Textx1[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx1[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx1[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx1[i].Top = 110;
+                Project_Struct.Basic.Line9_Textx1[i].Left = (Project_Struct.Basic.Line9_Textx1[i].Width + 5) * (i-20) + 52;
+                Project_Struct.Basic.Line9_Textx1[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx1[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel1.Controls.Add(Project_Struct.Basic.Line9_Textx1[i]);
             }
             for (int i=30 ; i<40 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx1[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx1[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx1[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx1[i].Top = 140;
-                Project_Struct.Baisc.Line9_Textx1[i].Left = (Project_Struct.Baisc.Line9_Textx1[i].Width + 5) * (i-30) + 52;
-                Project_Struct.Baisc.Line9_Textx1[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx1[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel1.Controls.Add(Project_Struct.Baisc.Line9_Textx1[i]);
+                Project_Struct.Basic.Line9_Textx1[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx1[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx1[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx1[i].Top = 140;
+                Project_Struct.Basic.Line9_Textx1[i].Left = (Project_Struct.Basic.Line9_Textx1[i].Width + 5) * (i-30) + 52;
+                Project_Struct.Basic.Line9_Textx1[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx1[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel1.Controls.Add(Project_Struct.Basic.Line9_Textx1[i]);
             }
 
-            Project_Struct.Baisc.Line9_Textx2 = new TextBox[40];
+            Project_Struct.Basic.Line9_Textx2 = new TextBox[40];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx2[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx2[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx2[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx2[i].Top = 50;
-                Project_Struct.Baisc.Line9_Textx2[i].Left = (Project_Struct.Baisc.Line9_Textx2[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Line9_Textx2[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx2[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel2.Controls.Add(Project_Struct.Baisc.Line9_Textx2[i]);
+                Project_Struct.Basic.Line9_Textx2[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx2[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx2[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx2[i].Top = 50;
+                Project_Struct.Basic.Line9_Textx2[i].Left = (Project_Struct.Basic.Line9_Textx2[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Line9_Textx2[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx2[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel2.Controls.Add(Project_Struct.Basic.Line9_Textx2[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx2[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx2[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx2[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx2[i].Top = 80;
-                Project_Struct.Baisc.Line9_Textx2[i].Left = (Project_Struct.Baisc.Line9_Textx2[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Line9_Textx2[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx2[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel2.Controls.Add(Project_Struct.Baisc.Line9_Textx2[i]);
+                Project_Struct.Basic.Line9_Textx2[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx2[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx2[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx2[i].Top = 80;
+                Project_Struct.Basic.Line9_Textx2[i].Left = (Project_Struct.Basic.Line9_Textx2[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Line9_Textx2[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx2[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel2.Controls.Add(Project_Struct.Basic.Line9_Textx2[i]);
             }
             for (int i=20 ; i<30 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx2[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx2[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx2[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx2[i].Top = 110;
-                Project_Struct.Baisc.Line9_Textx2[i].Left = (Project_Struct.Baisc.Line9_Textx2[i].Width + 5) * (i-20) + 52;
-                Project_Struct.Baisc.Line9_Textx2[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx2[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel2.Controls.Add(Project_Struct.Baisc.Line9_Textx2[i]);
+                Project_Struct.Basic.Line9_Textx2[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx2[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx2[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx2[i].Top = 110;
+                Project_Struct.Basic.Line9_Textx2[i].Left = (Project_Struct.Basic.Line9_Textx2[i].Width + 5) * (i-20) + 52;
+                Project_Struct.Basic.Line9_Textx2[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx2[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel2.Controls.Add(Project_Struct.Basic.Line9_Textx2[i]);
             }
             for (int i=30 ; i<40 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx2[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx2[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx2[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx2[i].Top = 140;
-                Project_Struct.Baisc.Line9_Textx2[i].Left = (Project_Struct.Baisc.Line9_Textx2[i].Width + 5) * (i-30) + 52;
-                Project_Struct.Baisc.Line9_Textx2[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx2[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel2.Controls.Add(Project_Struct.Baisc.Line9_Textx2[i]);
+                Project_Struct.Basic.Line9_Textx2[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx2[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx2[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx2[i].Top = 140;
+                Project_Struct.Basic.Line9_Textx2[i].Left = (Project_Struct.Basic.Line9_Textx2[i].Width + 5) * (i-30) + 52;
+                Project_Struct.Basic.Line9_Textx2[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx2[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel2.Controls.Add(Project_Struct.Basic.Line9_Textx2[i]);
             }
 
-            Project_Struct.Baisc.Line9_Textx3 = new TextBox[40];
+            Project_Struct.Basic.Line9_Textx3 = new TextBox[40];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx3[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx3[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx3[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx3[i].Top = 50;
-                Project_Struct.Baisc.Line9_Textx3[i].Left = (Project_Struct.Baisc.Line9_Textx3[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Line9_Textx3[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx3[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel3.Controls.Add(Project_Struct.Baisc.Line9_Textx3[i]);
+                Project_Struct.Basic.Line9_Textx3[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx3[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx3[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx3[i].Top = 50;
+                Project_Struct.Basic.Line9_Textx3[i].Left = (Project_Struct.Basic.Line9_Textx3[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Line9_Textx3[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx3[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel3.Controls.Add(Project_Struct.Basic.Line9_Textx3[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx3[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx3[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx3[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx3[i].Top = 80;
-                Project_Struct.Baisc.Line9_Textx3[i].Left = (Project_Struct.Baisc.Line9_Textx3[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Line9_Textx3[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx3[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel3.Controls.Add(Project_Struct.Baisc.Line9_Textx3[i]);
+                Project_Struct.Basic.Line9_Textx3[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx3[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx3[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx3[i].Top = 80;
+                Project_Struct.Basic.Line9_Textx3[i].Left = (Project_Struct.Basic.Line9_Textx3[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Line9_Textx3[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx3[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel3.Controls.Add(Project_Struct.Basic.Line9_Textx3[i]);
             }
             for (int i=20 ; i<30 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx3[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx3[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx3[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx3[i].Top = 110;
-                Project_Struct.Baisc.Line9_Textx3[i].Left = (Project_Struct.Baisc.Line9_Textx3[i].Width + 5) * (i-20) + 52;
-                Project_Struct.Baisc.Line9_Textx3[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx3[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel3.Controls.Add(Project_Struct.Baisc.Line9_Textx3[i]);
+                Project_Struct.Basic.Line9_Textx3[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx3[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx3[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx3[i].Top = 110;
+                Project_Struct.Basic.Line9_Textx3[i].Left = (Project_Struct.Basic.Line9_Textx3[i].Width + 5) * (i-20) + 52;
+                Project_Struct.Basic.Line9_Textx3[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx3[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel3.Controls.Add(Project_Struct.Basic.Line9_Textx3[i]);
             }
             for (int i=30 ; i<40 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx3[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx3[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx3[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx3[i].Top = 140;
-                Project_Struct.Baisc.Line9_Textx3[i].Left = (Project_Struct.Baisc.Line9_Textx3[i].Width + 5) * (i-30) + 52;
-                Project_Struct.Baisc.Line9_Textx3[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx3[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel3.Controls.Add(Project_Struct.Baisc.Line9_Textx3[i]);
+                Project_Struct.Basic.Line9_Textx3[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx3[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx3[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx3[i].Top = 140;
+                Project_Struct.Basic.Line9_Textx3[i].Left = (Project_Struct.Basic.Line9_Textx3[i].Width + 5) * (i-30) + 52;
+                Project_Struct.Basic.Line9_Textx3[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx3[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel3.Controls.Add(Project_Struct.Basic.Line9_Textx3[i]);
             }
 
-            Project_Struct.Baisc.Line9_Textx4 = new TextBox[40];
+            Project_Struct.Basic.Line9_Textx4 = new TextBox[40];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx4[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx4[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx4[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx4[i].Top = 50;
-                Project_Struct.Baisc.Line9_Textx4[i].Left = (Project_Struct.Baisc.Line9_Textx4[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Line9_Textx4[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx4[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel4.Controls.Add(Project_Struct.Baisc.Line9_Textx4[i]);
+                Project_Struct.Basic.Line9_Textx4[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx4[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx4[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx4[i].Top = 50;
+                Project_Struct.Basic.Line9_Textx4[i].Left = (Project_Struct.Basic.Line9_Textx4[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Line9_Textx4[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx4[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel4.Controls.Add(Project_Struct.Basic.Line9_Textx4[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx4[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx4[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx4[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx4[i].Top = 80;
-                Project_Struct.Baisc.Line9_Textx4[i].Left = (Project_Struct.Baisc.Line9_Textx4[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Line9_Textx4[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx4[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel4.Controls.Add(Project_Struct.Baisc.Line9_Textx4[i]);
+                Project_Struct.Basic.Line9_Textx4[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx4[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx4[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx4[i].Top = 80;
+                Project_Struct.Basic.Line9_Textx4[i].Left = (Project_Struct.Basic.Line9_Textx4[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Line9_Textx4[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx4[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel4.Controls.Add(Project_Struct.Basic.Line9_Textx4[i]);
             }
             for (int i=20 ; i<30 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx4[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx4[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx4[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx4[i].Top = 110;
-                Project_Struct.Baisc.Line9_Textx4[i].Left = (Project_Struct.Baisc.Line9_Textx4[i].Width + 5) * (i-20) + 52;
-                Project_Struct.Baisc.Line9_Textx4[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx4[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel4.Controls.Add(Project_Struct.Baisc.Line9_Textx4[i]);
+                Project_Struct.Basic.Line9_Textx4[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx4[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx4[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx4[i].Top = 110;
+                Project_Struct.Basic.Line9_Textx4[i].Left = (Project_Struct.Basic.Line9_Textx4[i].Width + 5) * (i-20) + 52;
+                Project_Struct.Basic.Line9_Textx4[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx4[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel4.Controls.Add(Project_Struct.Basic.Line9_Textx4[i]);
             }
             for (int i=30 ; i<40 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx4[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx4[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx4[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx4[i].Top = 140;
-                Project_Struct.Baisc.Line9_Textx4[i].Left = (Project_Struct.Baisc.Line9_Textx4[i].Width + 5) * (i-30) + 52;
-                Project_Struct.Baisc.Line9_Textx4[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx4[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel4.Controls.Add(Project_Struct.Baisc.Line9_Textx4[i]);
+                Project_Struct.Basic.Line9_Textx4[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx4[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx4[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx4[i].Top = 140;
+                Project_Struct.Basic.Line9_Textx4[i].Left = (Project_Struct.Basic.Line9_Textx4[i].Width + 5) * (i-30) + 52;
+                Project_Struct.Basic.Line9_Textx4[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx4[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel4.Controls.Add(Project_Struct.Basic.Line9_Textx4[i]);
             }
 
-            Project_Struct.Baisc.Line9_Textx5 = new TextBox[40];
+            Project_Struct.Basic.Line9_Textx5 = new TextBox[40];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx5[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx5[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx5[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx5[i].Top = 50;
-                Project_Struct.Baisc.Line9_Textx5[i].Left = (Project_Struct.Baisc.Line9_Textx5[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Line9_Textx5[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx5[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel5.Controls.Add(Project_Struct.Baisc.Line9_Textx5[i]);
+                Project_Struct.Basic.Line9_Textx5[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx5[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx5[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx5[i].Top = 50;
+                Project_Struct.Basic.Line9_Textx5[i].Left = (Project_Struct.Basic.Line9_Textx5[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Line9_Textx5[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx5[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel5.Controls.Add(Project_Struct.Basic.Line9_Textx5[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx5[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx5[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx5[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx5[i].Top = 80;
-                Project_Struct.Baisc.Line9_Textx5[i].Left = (Project_Struct.Baisc.Line9_Textx5[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Line9_Textx5[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx5[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel5.Controls.Add(Project_Struct.Baisc.Line9_Textx5[i]);
+                Project_Struct.Basic.Line9_Textx5[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx5[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx5[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx5[i].Top = 80;
+                Project_Struct.Basic.Line9_Textx5[i].Left = (Project_Struct.Basic.Line9_Textx5[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Line9_Textx5[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx5[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel5.Controls.Add(Project_Struct.Basic.Line9_Textx5[i]);
             }
             for (int i=20 ; i<30 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx5[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx5[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx5[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx5[i].Top = 110;
-                Project_Struct.Baisc.Line9_Textx5[i].Left = (Project_Struct.Baisc.Line9_Textx5[i].Width + 5) * (i-20) + 52;
-                Project_Struct.Baisc.Line9_Textx5[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx5[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel5.Controls.Add(Project_Struct.Baisc.Line9_Textx5[i]);
+                Project_Struct.Basic.Line9_Textx5[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx5[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx5[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx5[i].Top = 110;
+                Project_Struct.Basic.Line9_Textx5[i].Left = (Project_Struct.Basic.Line9_Textx5[i].Width + 5) * (i-20) + 52;
+                Project_Struct.Basic.Line9_Textx5[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx5[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel5.Controls.Add(Project_Struct.Basic.Line9_Textx5[i]);
             }
             for (int i=30 ; i<40 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx5[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx5[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx5[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx5[i].Top = 140;
-                Project_Struct.Baisc.Line9_Textx5[i].Left = (Project_Struct.Baisc.Line9_Textx5[i].Width + 5) * (i-30) + 52;
-                Project_Struct.Baisc.Line9_Textx5[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx5[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel5.Controls.Add(Project_Struct.Baisc.Line9_Textx5[i]);
+                Project_Struct.Basic.Line9_Textx5[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx5[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx5[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx5[i].Top = 140;
+                Project_Struct.Basic.Line9_Textx5[i].Left = (Project_Struct.Basic.Line9_Textx5[i].Width + 5) * (i-30) + 52;
+                Project_Struct.Basic.Line9_Textx5[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx5[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel5.Controls.Add(Project_Struct.Basic.Line9_Textx5[i]);
             }
 
-            Project_Struct.Baisc.Line9_Textx6 = new TextBox[40];
+            Project_Struct.Basic.Line9_Textx6 = new TextBox[40];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx6[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx6[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx6[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx6[i].Top = 50;
-                Project_Struct.Baisc.Line9_Textx6[i].Left = (Project_Struct.Baisc.Line9_Textx6[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Line9_Textx6[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx6[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel6.Controls.Add(Project_Struct.Baisc.Line9_Textx6[i]);
+                Project_Struct.Basic.Line9_Textx6[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx6[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx6[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx6[i].Top = 50;
+                Project_Struct.Basic.Line9_Textx6[i].Left = (Project_Struct.Basic.Line9_Textx6[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Line9_Textx6[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx6[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel6.Controls.Add(Project_Struct.Basic.Line9_Textx6[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx6[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx6[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx6[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx6[i].Top = 80;
-                Project_Struct.Baisc.Line9_Textx6[i].Left = (Project_Struct.Baisc.Line9_Textx6[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Line9_Textx6[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx6[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel6.Controls.Add(Project_Struct.Baisc.Line9_Textx6[i]);
+                Project_Struct.Basic.Line9_Textx6[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx6[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx6[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx6[i].Top = 80;
+                Project_Struct.Basic.Line9_Textx6[i].Left = (Project_Struct.Basic.Line9_Textx6[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Line9_Textx6[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx6[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel6.Controls.Add(Project_Struct.Basic.Line9_Textx6[i]);
             }
             for (int i=20 ; i<30 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx6[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx6[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx6[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx6[i].Top = 110;
-                Project_Struct.Baisc.Line9_Textx6[i].Left = (Project_Struct.Baisc.Line9_Textx6[i].Width + 5) * (i-20) + 52;
-                Project_Struct.Baisc.Line9_Textx6[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx6[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel6.Controls.Add(Project_Struct.Baisc.Line9_Textx6[i]);
+                Project_Struct.Basic.Line9_Textx6[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx6[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx6[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx6[i].Top = 110;
+                Project_Struct.Basic.Line9_Textx6[i].Left = (Project_Struct.Basic.Line9_Textx6[i].Width + 5) * (i-20) + 52;
+                Project_Struct.Basic.Line9_Textx6[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx6[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel6.Controls.Add(Project_Struct.Basic.Line9_Textx6[i]);
             }
             for (int i=30 ; i<40 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx6[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx6[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx6[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx6[i].Top = 140;
-                Project_Struct.Baisc.Line9_Textx6[i].Left = (Project_Struct.Baisc.Line9_Textx6[i].Width + 5) * (i-30) + 52;
-                Project_Struct.Baisc.Line9_Textx6[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx6[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel6.Controls.Add(Project_Struct.Baisc.Line9_Textx6[i]);
+                Project_Struct.Basic.Line9_Textx6[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx6[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx6[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx6[i].Top = 140;
+                Project_Struct.Basic.Line9_Textx6[i].Left = (Project_Struct.Basic.Line9_Textx6[i].Width + 5) * (i-30) + 52;
+                Project_Struct.Basic.Line9_Textx6[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx6[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel6.Controls.Add(Project_Struct.Basic.Line9_Textx6[i]);
             }
 
-            Project_Struct.Baisc.Line9_Textx7 = new TextBox[40];
+            Project_Struct.Basic.Line9_Textx7 = new TextBox[40];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx7[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx7[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx7[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx7[i].Top = 50;
-                Project_Struct.Baisc.Line9_Textx7[i].Left = (Project_Struct.Baisc.Line9_Textx7[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Line9_Textx7[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx7[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel7.Controls.Add(Project_Struct.Baisc.Line9_Textx7[i]);
+                Project_Struct.Basic.Line9_Textx7[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx7[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx7[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx7[i].Top = 50;
+                Project_Struct.Basic.Line9_Textx7[i].Left = (Project_Struct.Basic.Line9_Textx7[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Line9_Textx7[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx7[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel7.Controls.Add(Project_Struct.Basic.Line9_Textx7[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx7[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx7[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx7[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx7[i].Top = 80;
-                Project_Struct.Baisc.Line9_Textx7[i].Left = (Project_Struct.Baisc.Line9_Textx7[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Line9_Textx7[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx7[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel7.Controls.Add(Project_Struct.Baisc.Line9_Textx7[i]);
+                Project_Struct.Basic.Line9_Textx7[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx7[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx7[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx7[i].Top = 80;
+                Project_Struct.Basic.Line9_Textx7[i].Left = (Project_Struct.Basic.Line9_Textx7[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Line9_Textx7[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx7[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel7.Controls.Add(Project_Struct.Basic.Line9_Textx7[i]);
             }
             for (int i=20 ; i<30 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx7[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx7[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx7[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx7[i].Top = 110;
-                Project_Struct.Baisc.Line9_Textx7[i].Left = (Project_Struct.Baisc.Line9_Textx7[i].Width + 5) * (i-20) + 52;
-                Project_Struct.Baisc.Line9_Textx7[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx7[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel7.Controls.Add(Project_Struct.Baisc.Line9_Textx7[i]);
+                Project_Struct.Basic.Line9_Textx7[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx7[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx7[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx7[i].Top = 110;
+                Project_Struct.Basic.Line9_Textx7[i].Left = (Project_Struct.Basic.Line9_Textx7[i].Width + 5) * (i-20) + 52;
+                Project_Struct.Basic.Line9_Textx7[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx7[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel7.Controls.Add(Project_Struct.Basic.Line9_Textx7[i]);
             }
             for (int i=30 ; i<40 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx7[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx7[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx7[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx7[i].Top = 140;
-                Project_Struct.Baisc.Line9_Textx7[i].Left = (Project_Struct.Baisc.Line9_Textx7[i].Width + 5) * (i-30) + 52;
-                Project_Struct.Baisc.Line9_Textx7[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx7[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel7.Controls.Add(Project_Struct.Baisc.Line9_Textx7[i]);
+                Project_Struct.Basic.Line9_Textx7[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx7[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx7[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx7[i].Top = 140;
+                Project_Struct.Basic.Line9_Textx7[i].Left = (Project_Struct.Basic.Line9_Textx7[i].Width + 5) * (i-30) + 52;
+                Project_Struct.Basic.Line9_Textx7[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx7[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel7.Controls.Add(Project_Struct.Basic.Line9_Textx7[i]);
             }
 
-            Project_Struct.Baisc.Line9_Textx8 = new TextBox[40];
+            Project_Struct.Basic.Line9_Textx8 = new TextBox[40];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx8[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx8[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx8[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx8[i].Top = 50;
-                Project_Struct.Baisc.Line9_Textx8[i].Left = (Project_Struct.Baisc.Line9_Textx8[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Line9_Textx8[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx8[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel8.Controls.Add(Project_Struct.Baisc.Line9_Textx8[i]);
+                Project_Struct.Basic.Line9_Textx8[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx8[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx8[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx8[i].Top = 50;
+                Project_Struct.Basic.Line9_Textx8[i].Left = (Project_Struct.Basic.Line9_Textx8[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Line9_Textx8[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx8[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel8.Controls.Add(Project_Struct.Basic.Line9_Textx8[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx8[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx8[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx8[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx8[i].Top = 80;
-                Project_Struct.Baisc.Line9_Textx8[i].Left = (Project_Struct.Baisc.Line9_Textx8[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Line9_Textx8[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx8[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel8.Controls.Add(Project_Struct.Baisc.Line9_Textx8[i]);
+                Project_Struct.Basic.Line9_Textx8[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx8[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx8[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx8[i].Top = 80;
+                Project_Struct.Basic.Line9_Textx8[i].Left = (Project_Struct.Basic.Line9_Textx8[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Line9_Textx8[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx8[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel8.Controls.Add(Project_Struct.Basic.Line9_Textx8[i]);
             }
             for (int i=20 ; i<30 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx8[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx8[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx8[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx8[i].Top = 110;
-                Project_Struct.Baisc.Line9_Textx8[i].Left = (Project_Struct.Baisc.Line9_Textx8[i].Width + 5) * (i-20) + 52;
-                Project_Struct.Baisc.Line9_Textx8[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx8[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel8.Controls.Add(Project_Struct.Baisc.Line9_Textx8[i]);
+                Project_Struct.Basic.Line9_Textx8[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx8[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx8[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx8[i].Top = 110;
+                Project_Struct.Basic.Line9_Textx8[i].Left = (Project_Struct.Basic.Line9_Textx8[i].Width + 5) * (i-20) + 52;
+                Project_Struct.Basic.Line9_Textx8[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx8[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel8.Controls.Add(Project_Struct.Basic.Line9_Textx8[i]);
             }
             for (int i=30 ; i<40 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx8[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx8[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx8[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx8[i].Top = 140;
-                Project_Struct.Baisc.Line9_Textx8[i].Left = (Project_Struct.Baisc.Line9_Textx8[i].Width + 5) * (i-30) + 52;
-                Project_Struct.Baisc.Line9_Textx8[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx8[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel8.Controls.Add(Project_Struct.Baisc.Line9_Textx8[i]);
+                Project_Struct.Basic.Line9_Textx8[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx8[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx8[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx8[i].Top = 140;
+                Project_Struct.Basic.Line9_Textx8[i].Left = (Project_Struct.Basic.Line9_Textx8[i].Width + 5) * (i-30) + 52;
+                Project_Struct.Basic.Line9_Textx8[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx8[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel8.Controls.Add(Project_Struct.Basic.Line9_Textx8[i]);
             }
 
-            Project_Struct.Baisc.Line9_Textx9 = new TextBox[40];
+            Project_Struct.Basic.Line9_Textx9 = new TextBox[40];
             for (int i=0 ; i<10 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx9[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx9[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx9[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx9[i].Top = 50;
-                Project_Struct.Baisc.Line9_Textx9[i].Left = (Project_Struct.Baisc.Line9_Textx9[i].Width + 5) * i + 52;
-                Project_Struct.Baisc.Line9_Textx9[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx9[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel9.Controls.Add(Project_Struct.Baisc.Line9_Textx9[i]);
+                Project_Struct.Basic.Line9_Textx9[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx9[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx9[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx9[i].Top = 50;
+                Project_Struct.Basic.Line9_Textx9[i].Left = (Project_Struct.Basic.Line9_Textx9[i].Width + 5) * i + 52;
+                Project_Struct.Basic.Line9_Textx9[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx9[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel9.Controls.Add(Project_Struct.Basic.Line9_Textx9[i]);
             }
             for (int i=10 ; i<20 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx9[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx9[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx9[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx9[i].Top = 80;
-                Project_Struct.Baisc.Line9_Textx9[i].Left = (Project_Struct.Baisc.Line9_Textx9[i].Width + 5) * (i-10) + 52;
-                Project_Struct.Baisc.Line9_Textx9[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx9[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel9.Controls.Add(Project_Struct.Baisc.Line9_Textx9[i]);
+                Project_Struct.Basic.Line9_Textx9[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx9[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx9[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx9[i].Top = 80;
+                Project_Struct.Basic.Line9_Textx9[i].Left = (Project_Struct.Basic.Line9_Textx9[i].Width + 5) * (i-10) + 52;
+                Project_Struct.Basic.Line9_Textx9[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx9[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel9.Controls.Add(Project_Struct.Basic.Line9_Textx9[i]);
             }
             for (int i=20 ; i<30 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx9[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx9[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx9[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx9[i].Top = 110;
-                Project_Struct.Baisc.Line9_Textx9[i].Left = (Project_Struct.Baisc.Line9_Textx9[i].Width + 5) * (i-20) + 52;
-                Project_Struct.Baisc.Line9_Textx9[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx9[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel9.Controls.Add(Project_Struct.Baisc.Line9_Textx9[i]);
+                Project_Struct.Basic.Line9_Textx9[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx9[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx9[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx9[i].Top = 110;
+                Project_Struct.Basic.Line9_Textx9[i].Left = (Project_Struct.Basic.Line9_Textx9[i].Width + 5) * (i-20) + 52;
+                Project_Struct.Basic.Line9_Textx9[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx9[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel9.Controls.Add(Project_Struct.Basic.Line9_Textx9[i]);
             }
             for (int i=30 ; i<40 ; i++)
             {
-                Project_Struct.Baisc.Line9_Textx9[i] = new TextBox();
-                Project_Struct.Baisc.Line9_Textx9[i].Width = 45;
-                Project_Struct.Baisc.Line9_Textx9[i].Height = 20;
-                Project_Struct.Baisc.Line9_Textx9[i].Top = 140;
-                Project_Struct.Baisc.Line9_Textx9[i].Left = (Project_Struct.Baisc.Line9_Textx9[i].Width + 5) * (i-30) + 52;
-                Project_Struct.Baisc.Line9_Textx9[i].CharacterCasing = CharacterCasing.Upper;
-                Project_Struct.Baisc.Line9_Textx9[i].MaxLength = 4;
-                Project_Struct.Baisc.Line9_Panel9.Controls.Add(Project_Struct.Baisc.Line9_Textx9[i]);
+                Project_Struct.Basic.Line9_Textx9[i] = new TextBox();
+                Project_Struct.Basic.Line9_Textx9[i].Width = 45;
+                Project_Struct.Basic.Line9_Textx9[i].Height = 20;
+                Project_Struct.Basic.Line9_Textx9[i].Top = 140;
+                Project_Struct.Basic.Line9_Textx9[i].Left = (Project_Struct.Basic.Line9_Textx9[i].Width + 5) * (i-30) + 52;
+                Project_Struct.Basic.Line9_Textx9[i].CharacterCasing = CharacterCasing.Upper;
+                Project_Struct.Basic.Line9_Textx9[i].MaxLength = 4;
+                Project_Struct.Basic.Line9_Panel9.Controls.Add(Project_Struct.Basic.Line9_Textx9[i]);
             }
 
             #endregion

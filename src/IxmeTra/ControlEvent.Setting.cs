@@ -25,11 +25,11 @@ namespace IxmeTra
 
 		private ComboBox[] SettingLists()
 		{
-			ProjectBasic Baisc = Project_Struct.Baisc;
+			ProjectBasic Basic = Project_Struct.Basic;
 			ProjectAdvice Advice = Project_Struct.Advice;
 			// The screensaver mode comes before the speed and the VFD mode it can change, and the
 			// start graphic before the end list it rebuilds.
-			return new ComboBox[] { Baisc.Ifont, Baisc.CompoundWord, Baisc.standbymode, Baisc.welcome_Graphic_start, Baisc.welcome_Graphic_end, Baisc.welcome_speed, Baisc.VFDMode, Advice.Command, Advice.BaudRate, Advice.standby, Advice.Passthru };
+			return new ComboBox[] { Basic.Ifont, Basic.CompoundWord, Basic.standbymode, Basic.welcome_Graphic_start, Basic.welcome_Graphic_end, Basic.welcome_speed, Basic.VFDMode, Advice.Command, Advice.BaudRate, Advice.standby, Advice.Passthru };
 		}
 
 		private byte[] SettingToBlock()
@@ -41,10 +41,10 @@ namespace IxmeTra
 			{
 				Setting[1 + i] = (byte)Lists[i].SelectedIndex;
 			}
-			Setting[Line1Scroll] = (byte)(Project_Struct.Baisc.Line1_scroll.Checked ? 1 : 0);
-			Setting[Line2Scroll] = (byte)(Project_Struct.Baisc.Line2_scroll.Checked ? 1 : 0);
-			PutHex(Setting, Line1Hex, Project_Struct.Baisc.Textx);
-			PutHex(Setting, Line2Hex, Project_Struct.Baisc.Textx2);
+			Setting[Line1Scroll] = (byte)(Project_Struct.Basic.Line1_scroll.Checked ? 1 : 0);
+			Setting[Line2Scroll] = (byte)(Project_Struct.Basic.Line2_scroll.Checked ? 1 : 0);
+			PutHex(Setting, Line1Hex, Project_Struct.Basic.Textx);
+			PutHex(Setting, Line2Hex, Project_Struct.Basic.Textx2);
 			return Setting;
 		}
 
@@ -64,10 +64,10 @@ namespace IxmeTra
 					Lists[i].SelectedIndex = Setting[1 + i];
 				}
 			}
-			Project_Struct.Baisc.Line1_scroll.Checked = Setting[Line1Scroll] != 0;
-			Project_Struct.Baisc.Line2_scroll.Checked = Setting[Line2Scroll] != 0;
-			GetHex(Setting, Line1Hex, Project_Struct.Baisc.Textx);
-			GetHex(Setting, Line2Hex, Project_Struct.Baisc.Textx2);
+			Project_Struct.Basic.Line1_scroll.Checked = Setting[Line1Scroll] != 0;
+			Project_Struct.Basic.Line2_scroll.Checked = Setting[Line2Scroll] != 0;
+			GetHex(Setting, Line1Hex, Project_Struct.Basic.Textx);
+			GetHex(Setting, Line2Hex, Project_Struct.Basic.Textx2);
 			Common_Event.RunHexToStr(Project_Struct);
 			fixed (byte* pColor = Color)
 			{
@@ -125,7 +125,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Get the current setting of TD777 and show it in this Utility.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;
+				Project_Struct.Form.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}
@@ -158,7 +158,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Download all the setting of this Utility to TD777.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;
+				Project_Struct.Form.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}
@@ -176,7 +176,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Download the 9 lines of scroll text to TD777.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;
+				Project_Struct.Form.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}
@@ -201,7 +201,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Save all the setting of this Utility to a setting file.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;
+				Project_Struct.Form.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}
@@ -223,7 +223,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Load the setting from a setting file you saved before.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;
+				Project_Struct.Form.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}
@@ -252,7 +252,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Read the language list again from the Language file.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;
+				Project_Struct.Form.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}

@@ -36,7 +36,7 @@ namespace IxmeTra
 			Project_Struct.groupBox.SaveSetFile.Click += new System.EventHandler(SaveSetFile_Click);	//save file button click event
 			Project_Struct.groupBox.SetAllDef.Click += new System.EventHandler(SetAllDef_Click);	//back default button click event
 			Project_Struct.groupBox.Reload.Click += new System.EventHandler(Reload_Click);	//reload button click event
-			Project_Struct.Baisc.Line9_Downloadsetbtn.Click += new System.EventHandler(Line9DowSetToVFD_Click);
+			Project_Struct.Basic.Line9_Downloadsetbtn.Click += new System.EventHandler(Line9DowSetToVFD_Click);
 		}
 		/// <summary>
 		/// In help mode this click only explains the control; otherwise it runs the COM port check.
@@ -56,7 +56,7 @@ namespace IxmeTra
 			if (Project_Struct1.HelpFlag)
 			{
 				MessageBox.Show("This Utility will automatically search all the available COM port of your device. Please assign COM port here.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;	
+				Project_Struct.Form.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				
 				return;
@@ -79,7 +79,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("This column showed the current Baud Rate of TD777. All the setting would be successfully applied after you choose the right baud rate.", "Help");	
-				Project_Struct.From.Cursor = Cursors.Default;	
+				Project_Struct.Form.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}  
@@ -94,7 +94,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Apply all the default setting back to TD777.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;	
+				Project_Struct.Form.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				
 				return; 

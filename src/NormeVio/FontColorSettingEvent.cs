@@ -170,7 +170,7 @@ namespace NormeVio
 						break;
 				
 			}
-				Project_Struct.From.Cursor = Cursors.Default;	
+				Project_Struct.Form.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 
@@ -187,7 +187,7 @@ namespace NormeVio
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Apply the Character Color and Ground Color setting in this sheet.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;	
+				Project_Struct.Form.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}
@@ -348,7 +348,7 @@ namespace NormeVio
 				
 				MessageBox.Show("You could enter some message and send it to TD777 here.", "Help");
 				
-				Project_Struct.From.Cursor = Cursors.Default;	
+				Project_Struct.Form.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}
@@ -364,7 +364,7 @@ namespace NormeVio
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Select this box then you can send HEX command to TD777.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;	
+				Project_Struct.Form.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}
@@ -378,7 +378,7 @@ namespace NormeVio
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Here you can enter some text as testing message then send out, or you can select the “HEX” then send out the HEX command for testing.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;	
+				Project_Struct.Form.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}
@@ -393,7 +393,7 @@ namespace NormeVio
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Clear all the data in the message box.", "Help");
-				Project_Struct.From.Cursor = Cursors.Default;	
+				Project_Struct.Form.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}
@@ -410,7 +410,7 @@ namespace NormeVio
 			{
 				MessageBox.Show("Send out your data to TD777.", "Help");
 			
-				Project_Struct.From.Cursor = Cursors.Default;	
+				Project_Struct.Form.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}

@@ -63,10 +63,10 @@ namespace PriveVo
 			  int x;
 			  // The form keeps the offset it had at press. With Left 300 and a press at X 40, a
 			  // move event at X 55 sets Left to 315.
-			  x=Project_Struct.From.Left-moveState->MouseX;
-			  Project_Struct.From.Left=e.X+x;
-			  x=Project_Struct.From.Top-moveState->MouseY;
-			  Project_Struct.From.Top=e.Y+x;
+			  x=Project_Struct.Form.Left-moveState->MouseX;
+			  Project_Struct.Form.Left=e.X+x;
+			  x=Project_Struct.Form.Top-moveState->MouseY;
+			  Project_Struct.Form.Top=e.Y+x;
 			}
 		}
 		private unsafe void Title_MouseUp(object sender, MouseEventArgs e)
@@ -99,7 +99,7 @@ namespace PriveVo
 			if(Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Close this application.","Help");
-				Project_Struct.From.Cursor=Cursors.Default;
+				Project_Struct.Form.Cursor=Cursors.Default;
 				Project_Struct.HelpFlag=false;
 				}
 			else
@@ -111,7 +111,7 @@ namespace PriveVo
 				  // ExitForm is cleared just before Close, so whatever reads it during closing
 				  // sees false for this exit path.
 				  Project_Struct.ExitForm=false;
-				  Project_Struct.From.Close();
+				  Project_Struct.Form.Close();
 				}
 		 }
 		}
@@ -133,13 +133,13 @@ namespace PriveVo
 			if(Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Press this question button first, then press the function button will show the introduction message box.","Help");
-				Project_Struct.From.Cursor=Cursors.Default;
+				Project_Struct.Form.Cursor=Cursors.Default;
 				Project_Struct.HelpFlag=false;
 				}
 			else
 			{
 				Project_Struct.Help.Image=Project_Struct.imageList1.Images[2];
-				Project_Struct.From.Cursor=Cursors.Help;
+				Project_Struct.Form.Cursor=Cursors.Help;
 				Project_Struct.HelpFlag=true;
 			}
 		}

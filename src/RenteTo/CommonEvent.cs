@@ -12,10 +12,10 @@ namespace RenteTo
 		public void CheckState(ProjectForm Project_Struct){
 			// Changing the standby mode list can reset the speed selection, so it is saved here
 			// and written back at the end.
-			int WelcomeSpeedTemp=Project_Struct.Baisc.welcome_speed.SelectedIndex;
-			switch(Project_Struct.Baisc.standbymode.SelectedIndex){
+			int WelcomeSpeedTemp=Project_Struct.Basic.welcome_speed.SelectedIndex;
+			switch(Project_Struct.Basic.standbymode.SelectedIndex){
 				case 0:
-					Project_Struct.Baisc.ScreenSet_panel.Enabled=false;
+					Project_Struct.Basic.ScreenSet_panel.Enabled=false;
 					Project_Struct.Menu.Line9ScrollSetting.Enabled=false;
 					// Hints are shown only when initFlag is set, so loading settings does not
 					// raise pop-ups.
@@ -24,11 +24,11 @@ namespace RenteTo
 						}
 					break;
 				case 1:
-					Project_Struct.Baisc.ScreenSet_panel.Enabled=true;
+					Project_Struct.Basic.ScreenSet_panel.Enabled=true;
 					Project_Struct.Menu.Line9ScrollSetting.Enabled=false;
 					break;
 				case 2:
-					Project_Struct.Baisc.ScreenSet_panel.Enabled=true;
+					Project_Struct.Basic.ScreenSet_panel.Enabled=true;
 					Project_Struct.Menu.Line9ScrollSetting.Enabled=false;
 					if(Project_Struct.initFlag){
 						MessageBox.Show("In this mode you could show several graphics, and the graphic scrolling speed could\nbe adjusted below.","TD777 Setup Utility");
@@ -36,33 +36,33 @@ namespace RenteTo
 					break;
 				case 3:
 					// Modes 3 and 4 force VFDMode to its third entry before the panels are set.
-					Project_Struct.Baisc.VFDMode.SelectedIndex=2;
-					Project_Struct.Baisc.ScreenSet_panel.Enabled=false;
+					Project_Struct.Basic.VFDMode.SelectedIndex=2;
+					Project_Struct.Basic.ScreenSet_panel.Enabled=false;
 					Project_Struct.Menu.Line9ScrollSetting.Enabled=true;
 					break;
 				case 4:
-					Project_Struct.Baisc.VFDMode.SelectedIndex=2;
-					Project_Struct.Baisc.ScreenSet_panel.Enabled=false;
+					Project_Struct.Basic.VFDMode.SelectedIndex=2;
+					Project_Struct.Basic.ScreenSet_panel.Enabled=false;
 					Project_Struct.Menu.Line9ScrollSetting.Enabled=false;
 					break;
 
 				default:
 					break;
 			}
-			Project_Struct.Baisc.welcome_speed.SelectedIndex=WelcomeSpeedTemp;
+			Project_Struct.Basic.welcome_speed.SelectedIndex=WelcomeSpeedTemp;
 		}
 		public void ListCount(ProjectForm Project_Struct){
-			Project_Struct.Baisc.welcome_Graphic_end.Items.Clear();
+			Project_Struct.Basic.welcome_Graphic_end.Items.Clear();
 			// The end list starts one above the start graphic and runs up to 14, so end is always
 			// greater than start. If start is 14 or more, the list stays empty.
-			if(Project_Struct.Baisc.welcome_Graphic_start.SelectedIndex<14){
-				for(int i=Project_Struct.Baisc.welcome_Graphic_start.SelectedIndex+1;i<15;i++){
-						Project_Struct.Baisc.welcome_Graphic_end.Items.Add(Convert.ToString(i));
+			if(Project_Struct.Basic.welcome_Graphic_start.SelectedIndex<14){
+				for(int i=Project_Struct.Basic.welcome_Graphic_start.SelectedIndex+1;i<15;i++){
+						Project_Struct.Basic.welcome_Graphic_end.Items.Add(Convert.ToString(i));
 					}
 				}
 			// This setter needs at least one item in the list; when start is 14 or more the list
 			// is empty at this point.
-			Project_Struct.Baisc.welcome_Graphic_end.SelectedIndex=0;
+			Project_Struct.Basic.welcome_Graphic_end.SelectedIndex=0;
 		}
 		public void Select(ProjectForm Project_Struct,Label Label,int SelectItem){
 			Project_Struct.ProjectTabControl1.SelectedIndex=SelectItem;
@@ -208,12 +208,12 @@ namespace RenteTo
 		/// scroll lines with 40 each.
 		/// </summary>
 		public TextBox[][] HexLines(ProjectForm Project_Struct){
-			ProjectBasic Baisc=Project_Struct.Baisc;
-			return new TextBox[][]{Baisc.Textx,Baisc.Textx2,Baisc.Line9_Textx1,Baisc.Line9_Textx2,Baisc.Line9_Textx3,Baisc.Line9_Textx4,Baisc.Line9_Textx5,Baisc.Line9_Textx6,Baisc.Line9_Textx7,Baisc.Line9_Textx8,Baisc.Line9_Textx9};
+			ProjectBasic Basic=Project_Struct.Basic;
+			return new TextBox[][]{Basic.Textx,Basic.Textx2,Basic.Line9_Textx1,Basic.Line9_Textx2,Basic.Line9_Textx3,Basic.Line9_Textx4,Basic.Line9_Textx5,Basic.Line9_Textx6,Basic.Line9_Textx7,Basic.Line9_Textx8,Basic.Line9_Textx9};
 		}
 		public TextBox[] TextLines(ProjectForm Project_Struct){
-			ProjectBasic Baisc=Project_Struct.Baisc;
-			return new TextBox[]{Baisc.Line1_String,Baisc.Line2_String,Baisc.Line9_Textbox1,Baisc.Line9_Textbox2,Baisc.Line9_Textbox3,Baisc.Line9_Textbox4,Baisc.Line9_Textbox5,Baisc.Line9_Textbox6,Baisc.Line9_Textbox7,Baisc.Line9_Textbox8,Baisc.Line9_Textbox9};
+			ProjectBasic Basic=Project_Struct.Basic;
+			return new TextBox[]{Basic.Line1_String,Basic.Line2_String,Basic.Line9_Textbox1,Basic.Line9_Textbox2,Basic.Line9_Textbox3,Basic.Line9_Textbox4,Basic.Line9_Textbox5,Basic.Line9_Textbox6,Basic.Line9_Textbox7,Basic.Line9_Textbox8,Basic.Line9_Textbox9};
 		}
 		/// <summary>
 		/// Each character of a line goes to its hex box as four hex digits ("A" is 0041); boxes

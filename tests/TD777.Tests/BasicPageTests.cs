@@ -39,8 +39,8 @@ namespace TD777.Tests
             using (new Display())
             using (var app = new App())
             {
-                TextBox[][] hex = HexBoxes(app.P.Baisc);
-                TextBox[] lines = Lines(app.P.Baisc);
+                TextBox[][] hex = HexBoxes(app.P.Basic);
+                TextBox[] lines = Lines(app.P.Basic);
                 for (int i = 0; i < lines.Length; i++)
                 {
                     Type(lines[i], "Ab" + (char)('0' + i));
@@ -55,7 +55,7 @@ namespace TD777.Tests
             using (new Display())
             using (var app = new App())
             {
-                ProjectBasic b = app.P.Baisc;
+                ProjectBasic b = app.P.Basic;
                 App.Raise(b.Textx[0], "OnEnter");
                 Assert.Equal("", b.Textx[0].Text);
                 Type(b.Textx[0], "41");
@@ -89,7 +89,7 @@ namespace TD777.Tests
             using (new Display())
             using (var app = new App())
             {
-                ProjectBasic b = app.P.Baisc;
+                ProjectBasic b = app.P.Basic;
                 Type(b.Line1_String, "12345678901234567\u00e9\u4e2dZ");
                 Assert.Equal("00E9", b.Textx[17].Text);
                 Assert.Equal("4E2D", b.Textx[18].Text);
@@ -122,11 +122,11 @@ namespace TD777.Tests
                 };
                 foreach (var mode in expected)
                 {
-                    P.Baisc.VFDMode.SelectedIndex = 0;
-                    var shown = App.Answer(() => P.Baisc.standbymode.SelectedIndex = mode.Mode);
-                    Assert.Equal(mode.Panel, P.Baisc.ScreenSet_panel.Enabled);
+                    P.Basic.VFDMode.SelectedIndex = 0;
+                    var shown = App.Answer(() => P.Basic.standbymode.SelectedIndex = mode.Mode);
+                    Assert.Equal(mode.Panel, P.Basic.ScreenSet_panel.Enabled);
                     Assert.Equal(mode.Scroll, P.Menu.Line9ScrollSetting.Enabled);
-                    Assert.Equal(mode.Vfd ? 2 : 0, P.Baisc.VFDMode.SelectedIndex);
+                    Assert.Equal(mode.Vfd ? 2 : 0, P.Basic.VFDMode.SelectedIndex);
                     Assert.Equal(mode.Hint ? 1 : 0, shown.Count);
                 }
             }
@@ -138,7 +138,7 @@ namespace TD777.Tests
             using (new Display())
             using (var app = new App())
             {
-                ProjectBasic b = app.P.Baisc;
+                ProjectBasic b = app.P.Basic;
                 // Start entry k is graphic k+1; the end list runs from entry k+1 ("k+1") to 14.
                 Assert.Equal(Enumerable.Range(1, 14).Select(n => n.ToString()), b.welcome_Graphic_end.Items.Cast<string>());
                 b.welcome_Graphic_start.SelectedIndex = 3;
@@ -163,7 +163,7 @@ namespace TD777.Tests
                 ProjectForm P = app.P;
                 Assert.Equal("VFD Mode : 24*48 (2) (Default)", P.Graphic.VFDMode.Text);
                 Assert.Equal(4, P.Graphic.CutLine.SelectedIndex);
-                P.Baisc.VFDMode.SelectedIndex = 1;
+                P.Basic.VFDMode.SelectedIndex = 1;
                 Assert.Equal("VFD Mode : 24*24 (4)", P.Graphic.VFDMode.Text);
                 Assert.Equal("VFD Mode : 24*24 (4)", P.FontColor.VFDMode.Text);
                 Assert.Equal(2, P.Graphic.CutLine.SelectedIndex);
@@ -176,10 +176,10 @@ namespace TD777.Tests
             using (var display = new Display())
             using (var app = new App())
             {
-                TextBox[] lines = Lines(app.P.Baisc).Skip(2).ToArray();
+                TextBox[] lines = Lines(app.P.Basic).Skip(2).ToArray();
                 for (int i = 0; i < 9; i++)
                     Type(lines[i], i == 4 ? "" : "Line " + (i + 1) + new string('*', 3 * i) + "\u00c5");
-                var shown = App.Answer(() => App.Click(app.P.Baisc.Line9_Downloadsetbtn));
+                var shown = App.Answer(() => App.Click(app.P.Basic.Line9_Downloadsetbtn));
                 Assert.Equal(new[] { "Download Scroll Text Success!!!" }, shown);
                 App.WaitFor(() => display.Has("scroll text"));
                 Assert.Equal(lines.Select(line => line.Text), File.ReadAllLines(display["scroll.txt"]));

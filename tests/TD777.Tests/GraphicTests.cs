@@ -154,7 +154,7 @@ namespace TD777.Tests
         {
             Insert(app, "quarters.png", 960, 300, Quartered(960, 300));
             g.GraphicMode.SelectedIndex = 1;        // Fix the Window: 480 x (234 - 52)
-            app.P.Baisc.VFDMode.SelectedIndex = 0;  // cut line "2": 2 * 24 + 4 = 52 blank rows
+            app.P.Basic.VFDMode.SelectedIndex = 0;  // cut line "2": 2 * 24 + 4 = 52 blank rows
             Brightness(g, 45);
             Color[] lit = { Color.FromArgb(245, 145, 95), Color.FromArgb(65, 225, 135), Color.FromArgb(105, 75, 255), Color.White };
             int[] expected = Screen(52, (x, y) => lit[(y < 91 ? 0 : 2) + (x < 240 ? 0 : 1)]);
@@ -268,7 +268,7 @@ namespace TD777.Tests
             {
                 int[] n = c.Replace(":", "").Split(' ').Select(int.Parse).ToArray();
                 int cut = n[0] == 2 ? 0 : 100;
-                app.P.Baisc.VFDMode.SelectedIndex = n[0];
+                app.P.Basic.VFDMode.SelectedIndex = n[0];
                 g.GraphicMode.SelectedIndex = n[3];
                 Insert(app, n[1] + ".png", n[1], n[2], Quartered(n[1], n[2]));
                 int right = g.hScrollBar1.Maximum, down = g.vScrollBar1.Maximum;

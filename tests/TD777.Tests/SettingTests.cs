@@ -37,7 +37,7 @@ namespace TD777.Tests
 
         static int[] Shown(ProjectForm P)
         {
-            return new[] { P.Baisc.Ifont, P.Baisc.CompoundWord, P.Baisc.standbymode, P.Baisc.welcome_Graphic_start, P.Baisc.welcome_Graphic_end, P.Baisc.welcome_speed, P.Baisc.VFDMode, P.Advice.Command, P.Advice.BaudRate, P.Advice.standby, P.Advice.Passthru }.Select(list => list.SelectedIndex).ToArray();
+            return new[] { P.Basic.Ifont, P.Basic.CompoundWord, P.Basic.standbymode, P.Basic.welcome_Graphic_start, P.Basic.welcome_Graphic_end, P.Basic.welcome_speed, P.Basic.VFDMode, P.Advice.Command, P.Advice.BaudRate, P.Advice.standby, P.Advice.Passthru }.Select(list => list.SelectedIndex).ToArray();
         }
 
         // Colour bytes as the display keeps them: per cell the ground code, then the font code,
@@ -89,10 +89,10 @@ namespace TD777.Tests
                 // Screensaver mode 3 has a hint, which loading does not show.
                 Get(P, "Get Setting Success!!!");
                 Assert.Equal(Lists, Shown(P));
-                Assert.False(P.Baisc.Line1_scroll.Checked);
-                Assert.True(P.Baisc.Line2_scroll.Checked);
-                Assert.Equal("HELLO", P.Baisc.Line1_String.Text);
-                Assert.Equal("WORLD", P.Baisc.Line2_String.Text);
+                Assert.False(P.Basic.Line1_scroll.Checked);
+                Assert.True(P.Basic.Line2_scroll.Checked);
+                Assert.Equal("HELLO", P.Basic.Line1_String.Text);
+                Assert.Equal("WORLD", P.Basic.Line2_String.Text);
                 Assert.Equal(Color.Red, P.FontColor.aColorSet[5].BackColor);
                 Assert.Equal(Color.Cyan, P.FontColor.aColorSet[5].ForeColor);
                 Assert.Equal(Color.Yellow, P.FontColor.aColorSet[6].ForeColor);
@@ -107,11 +107,11 @@ namespace TD777.Tests
             using (var app = new App())
             {
                 ProjectForm P = app.P;
-                P.Baisc.CompoundWord.SelectedIndex = 3;
+                P.Basic.CompoundWord.SelectedIndex = 3;
                 P.Advice.Command.SelectedIndex = 7;
-                P.Baisc.Line2_scroll.Checked = false;
-                P.Baisc.Line1_String.Text = "ABC";
-                App.Raise(P.Baisc.Line1_String, "OnLeave");
+                P.Basic.Line2_scroll.Checked = false;
+                P.Basic.Line1_String.Text = "ABC";
+                App.Raise(P.Basic.Line1_String, "OnLeave");
                 App.Click(P.FontColor.labelCB12);
                 App.Click(P.FontColor.aColorSet[3]);
                 int[] lists = Shown(P);
@@ -123,11 +123,11 @@ namespace TD777.Tests
                 Assert.Equal(new byte[] { 1, 11, 1, 15 }, colours.Skip(6).Take(4));
 
                 P.Advice.Command.SelectedIndex = 0;
-                P.Baisc.Line1_String.Text = "XYZ";
-                App.Raise(P.Baisc.Line1_String, "OnLeave");
+                P.Basic.Line1_String.Text = "XYZ";
+                App.Raise(P.Basic.Line1_String, "OnLeave");
                 Get(P, "Get Setting Success!!!");
                 Assert.Equal(lists, Shown(P));
-                Assert.Equal("ABC", P.Baisc.Line1_String.Text);
+                Assert.Equal("ABC", P.Basic.Line1_String.Text);
                 Assert.Equal(Color.Red, P.FontColor.aColorSet[3].ForeColor);
             }
         }
@@ -142,8 +142,8 @@ namespace TD777.Tests
                 using (var app = new App())
                 {
                     ProjectForm P = app.P;
-                    P.Baisc.welcome_Graphic_start.SelectedIndex = 5;
-                    P.Baisc.welcome_Graphic_end.SelectedIndex = 4;
+                    P.Basic.welcome_Graphic_start.SelectedIndex = 5;
+                    P.Basic.welcome_Graphic_end.SelectedIndex = 4;
                     P.Advice.Passthru.SelectedIndex = 1;
                     App.Click(P.FontColor.labelCG3);
                     App.Click(P.FontColor.aColorSet[40]);
@@ -151,7 +151,7 @@ namespace TD777.Tests
                     Color ground = P.FontColor.aColorSet[40].BackColor;
                     App.Answer(() => App.Click(P.groupBox.SaveSetFile), file);
 
-                    P.Baisc.welcome_Graphic_start.SelectedIndex = 0;
+                    P.Basic.welcome_Graphic_start.SelectedIndex = 0;
                     P.Advice.Passthru.SelectedIndex = 0;
                     App.Click(P.FontColor.labelCG5);
                     App.Click(P.FontColor.FontPageMode);
@@ -180,19 +180,19 @@ namespace TD777.Tests
                 ProjectForm P = app.P;
                 int[] start = Shown(P);
                 P.Advice.standby.SelectedIndex = 4;
-                P.Baisc.Line1_String.Text = "CHANGED";
+                P.Basic.Line1_String.Text = "CHANGED";
                 App.Click(P.FontColor.labelCG5);
                 App.Click(P.FontColor.aColorSet[0]);
 
                 var shown = App.Answer(() => App.Click(P.groupBox.SetAllDef), DialogResult.No);
                 Assert.Equal(new[] { "Are you sure back to default setting?" }, shown);
                 Assert.Equal(4, P.Advice.standby.SelectedIndex);
-                Assert.Equal("CHANGED", P.Baisc.Line1_String.Text);
+                Assert.Equal("CHANGED", P.Basic.Line1_String.Text);
 
                 shown = App.Answer(() => App.Click(P.groupBox.SetAllDef), DialogResult.Yes);
                 Assert.Equal("Setting Default Success!!!", shown.Last());
                 Assert.Equal(start, Shown(P));
-                Assert.Equal("* CUSTOMER DISPLAY *", P.Baisc.Line1_String.Text);
+                Assert.Equal("* CUSTOMER DISPLAY *", P.Basic.Line1_String.Text);
                 Assert.Equal(Color.Black, P.FontColor.aColorSet[0].BackColor);
                 Assert.Equal(Display.Port, P.groupBox.ComPort.Text);
                 Assert.True(P.panel1.Enabled);
@@ -211,8 +211,8 @@ namespace TD777.Tests
                 {
                     File.AppendAllText(file, "Testland, 999\n");
                     App.Click(app.P.groupBox.Reload);
-                    Assert.Equal("Testland, 999", app.P.Baisc.Ifont.Items.Cast<string>().Last());
-                    Assert.Equal(0, app.P.Baisc.Ifont.SelectedIndex);
+                    Assert.Equal("Testland, 999", app.P.Basic.Ifont.Items.Cast<string>().Last());
+                    Assert.Equal(0, app.P.Basic.Ifont.SelectedIndex);
                 }
             }
             finally
@@ -241,7 +241,7 @@ namespace TD777.Tests
                     display.Start();
                     Get(P, "Connect Error !!");
                     Assert.Equal(start, Shown(P));
-                    Assert.Equal("* CUSTOMER DISPLAY *", P.Baisc.Line1_String.Text);
+                    Assert.Equal("* CUSTOMER DISPLAY *", P.Basic.Line1_String.Text);
                     Assert.True(P.panel1.Enabled);
 
                     File.WriteAllBytes(file, new byte[100]);

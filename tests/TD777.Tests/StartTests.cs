@@ -31,10 +31,10 @@ namespace TD777.Tests
                 Assert.Equal(0, P.groupBox.Baud.SelectedIndex);
                 Assert.Equal(0, P.ProjectTabControl1.SelectedIndex);
                 Assert.Equal(Color.Blue, P.Menu.MenuBasicSetting.ForeColor);
-                Assert.Equal(File.ReadAllLines(Path.Combine(App.Folder, "Language")), P.Baisc.Ifont.Items.Cast<string>());
-                Assert.Equal(0, P.Baisc.Ifont.SelectedIndex);
-                Assert.Equal("* CUSTOMER DISPLAY *", P.Baisc.Line1_String.Text);
-                Assert.Equal(new[] { "002A", "0020", "0043" }, P.Baisc.Textx.Take(3).Select(box => box.Text));
+                Assert.Equal(File.ReadAllLines(Path.Combine(App.Folder, "Language")), P.Basic.Ifont.Items.Cast<string>());
+                Assert.Equal(0, P.Basic.Ifont.SelectedIndex);
+                Assert.Equal("* CUSTOMER DISPLAY *", P.Basic.Line1_String.Text);
+                Assert.Equal(new[] { "002A", "0020", "0043" }, P.Basic.Textx.Take(3).Select(box => box.Text));
                 Assert.Equal(255, P.Graphic.GraphicColorCtrl.Value);
                 P.ProjectTabControl1.SelectedIndex = 2;
                 Assert.Equal(2, P.FontColor.FontMode);
@@ -121,11 +121,11 @@ namespace TD777.Tests
                 Assert.Equal(3, app.P.ProjectTabControl1.SelectedIndex);
 
                 Assert.False(menu.Line9ScrollSetting.Enabled);
-                app.P.Baisc.standbymode.SelectedIndex = 3;
+                app.P.Basic.standbymode.SelectedIndex = 3;
                 Assert.True(menu.Line9ScrollSetting.Enabled);
                 App.Click(menu.Line9ScrollSetting);
                 Assert.Equal(4, app.P.ProjectTabControl1.SelectedIndex);
-                app.P.Baisc.standbymode.SelectedIndex = 1;
+                app.P.Basic.standbymode.SelectedIndex = 1;
                 Assert.False(menu.Line9ScrollSetting.Enabled);
             }
         }
