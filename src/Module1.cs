@@ -18,11 +18,6 @@ public static unsafe class Module1
         return malloc(size);
     }
 
-    public static void* aod(uint size)
-    {
-        return malloc(size);
-    }
-
     public static void* malloc(uint size)
     {
         return (void*)Marshal.AllocHGlobal((IntPtr)(long)size);

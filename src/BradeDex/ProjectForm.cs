@@ -289,13 +289,12 @@ namespace BradeDex
             // MoveFormCtrl points to 20 bytes of native memory taken from Module1.@new. The
             // garbage collector neither tracks nor frees that memory, and the constructor never
             // releases it.
-            void* moveFormMemory = Module1.@new(20u);
-            MoveFormCtrl = (MoveForm*)moveFormMemory;
-            *(sbyte*)moveFormMemory = 0;
-            // pSetColor and SampleColor both point to native memory. pSetColor gets 540 bytes
-            // through Module1.aod and SampleColor gets 2 bytes through Module1.@new. Neither block
-            // is written here, so read no field through these pointers before it has been set.
-            pSetColor = (SetColor*)Module1.aod(540u);
+            MoveFormCtrl = (MoveForm*)Module1.@new(20u);
+            MoveFormCtrl->MouseDown = 0;
+            // pSetColor and SampleColor both point to native memory from Module1.@new, 540 bytes
+            // and 2 bytes. Neither block is written here, so read no field through these pointers
+            // before it has been set.
+            pSetColor = (SetColor*)Module1.@new(540u);
             SampleColor = (SetColor*)Module1.@new(2u);
             // Each page holder is created empty, so its controls must be assigned before any code
             // reads them.

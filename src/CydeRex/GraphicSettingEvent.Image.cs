@@ -37,7 +37,7 @@ namespace CydeRex
             {
             Project_Struct = pProject_Struct;
             MoveFormCtrl=(MoveForm*)Module1.@new(20u);
-            *(sbyte*)MoveFormCtrl = 0;
+            MoveFormCtrl->MouseDown = 0;
 
             Project_Struct.Graphic.InsertGraphic.Click += new System.EventHandler(InsertGraphicClick);
             Project_Struct.Graphic.PreviewFile.Click += new System.EventHandler(PreviewFileClick);

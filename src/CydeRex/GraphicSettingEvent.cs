@@ -30,11 +30,11 @@ namespace CydeRex
         /// </summary>
         unsafe void ShowImage_MouseDown(Object sender, MouseEventArgs e)
             {								
-            *(sbyte*)MoveFormCtrl = 1;
-            ((MoveForm*)MoveFormCtrl)->X = e.X + e.X / 2;
-            ((MoveForm*)MoveFormCtrl)->Y = e.Y + e.Y / 2;
-            ((MoveForm*)MoveFormCtrl)->OldX = Project_Struct.Graphic.hScrollBar1.Value;
-            ((MoveForm*)MoveFormCtrl)->OldY = Project_Struct.Graphic.vScrollBar1.Value;
+            MoveFormCtrl->MouseDown = 1;
+            MoveFormCtrl->X = e.X + e.X / 2;
+            MoveFormCtrl->Y = e.Y + e.Y / 2;
+            MoveFormCtrl->OldX = Project_Struct.Graphic.hScrollBar1.Value;
+            MoveFormCtrl->OldY = Project_Struct.Graphic.vScrollBar1.Value;
             }
         /// <summary>
         /// Pans only while the flag set by MouseDown is 1. The new position is OldX - (e.X*1.5 -
@@ -84,11 +84,11 @@ namespace CydeRex
 
             }
         /// <summary>
-        /// Clears the same first byte that MouseDown set, which ends panning.
+        /// Clears the flag that ShowImage_MouseDown set, which ends panning.
         /// </summary>
         unsafe void ShowImage_MouseUp(Object sender, MouseEventArgs e)
             {
-            *(sbyte*)MoveFormCtrl = 0;
+            MoveFormCtrl->MouseDown = 0;
             }
         private void GraphicModeClick(object sender, EventArgs e)
             {
@@ -635,24 +635,24 @@ namespace CydeRex
 		/// </summary>
 		unsafe void Out16Bit (byte[] cColorBGR12)
             {
-            int Rcount,Gcount,ImageWidthCount;
+            int Row,Column;
 
             // CutNo*480 pixels take 2 bytes each, so this clears exactly the cut rows.
             for (int i=0;i<CutNo*480;i++)
                 {
-                cColorBGR12[i*2]=(byte)0x00;
-                cColorBGR12[i*2+1]=(byte)0x00;
+                cColorBGR12[i*2]=0;
+                cColorBGR12[i*2+1]=0;
                 }
 
-            for (ImageWidthCount=CutNo;ImageWidthCount<234;ImageWidthCount++)
+            for (Row=CutNo;Row<234;Row++)
                 {
-                for (Rcount=0;Rcount<480;Rcount++)
+                for (Column=0;Column<480;Column++)
                     {
-                    // Output row r takes source row vScroll + r - CutNo at column hScroll + c.
-                    // With ShowImageWidth 600, vScroll 10, hScroll 5, CutNo 0 and r = 0, c = 0,
-                    // the source index is 6005. Each pixel is written as B_Val, then G_Val.
-                    cColorBGR12[ImageWidthCount*480*2+Rcount*2]=((DataRGB21*)ShowImageData16bit)[(Project_Struct.Graphic.hScrollBar1.Value+(Project_Struct.Graphic.vScrollBar1.Value+ImageWidthCount-CutNo)*(ShowImageWidth)+Rcount)].B_Val;
-                    cColorBGR12[ImageWidthCount*480*2+Rcount*2+1]=((DataRGB21*)ShowImageData16bit)[(Project_Struct.Graphic.hScrollBar1.Value+(Project_Struct.Graphic.vScrollBar1.Value+ImageWidthCount-CutNo)*(ShowImageWidth)+Rcount)].G_Val;
+                    // Output Row takes source row vScroll + Row - CutNo at column hScroll +
+                    // Column. With ShowImageWidth 600, vScroll 10, hScroll 5, CutNo 0, Row 0 and
+                    // Column 0, the source index is 6005. Each pixel is written as B_Val, then G_Val.
+                    cColorBGR12[Row*480*2+Column*2]=ShowImageData16bit[(Project_Struct.Graphic.hScrollBar1.Value+(Project_Struct.Graphic.vScrollBar1.Value+Row-CutNo)*(ShowImageWidth)+Column)].B_Val;
+                    cColorBGR12[Row*480*2+Column*2+1]=ShowImageData16bit[(Project_Struct.Graphic.hScrollBar1.Value+(Project_Struct.Graphic.vScrollBar1.Value+Row-CutNo)*(ShowImageWidth)+Column)].G_Val;
                     }
 
                 }

@@ -128,8 +128,8 @@ namespace RenteTo
 		{
 			for(int i=0; i<270; i++ )
 			{
-				*((sbyte *)(Project_Struct.pSetColor)+i*2+1)=(sbyte)((*((sbyte *)(cColorSetBuff)+i*2))+1);
-				*((sbyte *)(Project_Struct.pSetColor)+i*2)=(sbyte)((*((sbyte *)(cColorSetBuff)+i*2+1))+1);
+				*((sbyte *)(Project_Struct.pSetColor)+i*2+1)=(sbyte)((*(cColorSetBuff+i*2))+1);
+				*((sbyte *)(Project_Struct.pSetColor)+i*2)=(sbyte)((*(cColorSetBuff+i*2+1))+1);
 				if(i==0)
 				{
 					// Page mode shows only cell 0's pair, so the page swatch is taken from the
@@ -164,15 +164,14 @@ namespace RenteTo
 		/// </summary>
 		public unsafe void TD777_CommonDownSetColor(ProjectForm Project_Struct,sbyte *cColorSetBuff)
 		{
-			int iFontMode=Project_Struct.FontColor.FontMode;
-			switch(iFontMode)
+			switch(Project_Struct.FontColor.FontMode)
 			{
 				case 0:
 					// Page mode copies cell 0's pair into all 270 cells.
 					for(int i=0; i<270; i++ )
 					{
-						*((sbyte *)(cColorSetBuff)+i*2)=(sbyte)((*((byte *)(Project_Struct.pSetColor)+1))-1);
-						*((sbyte *)(cColorSetBuff)+i*2+1)=(sbyte)((*((byte *)(Project_Struct.pSetColor)))-1);
+						*(cColorSetBuff+i*2)=(sbyte)((*((byte *)(Project_Struct.pSetColor)+1))-1);
+						*(cColorSetBuff+i*2+1)=(sbyte)((*((byte *)(Project_Struct.pSetColor)))-1);
 					}
 					break;
 				//--line----
@@ -183,8 +182,8 @@ namespace RenteTo
 					// Offset is the byte position of the first cell of the line: 30 cells times 2
 					// bytes, e.g. i=45 gives offset 60, cell 30's pair.
 					offset=((i/30))*60;
-					*((sbyte *)(cColorSetBuff)+i*2)=(sbyte)((*((byte *)(Project_Struct.pSetColor)+1+offset))-1);
-					*((sbyte *)(cColorSetBuff)+i*2+1)=(sbyte)((*((byte *)(Project_Struct.pSetColor)+offset))-1);
+					*(cColorSetBuff+i*2)=(sbyte)((*((byte *)(Project_Struct.pSetColor)+1+offset))-1);
+					*(cColorSetBuff+i*2+1)=(sbyte)((*((byte *)(Project_Struct.pSetColor)+offset))-1);
 				}
 					break;
 					
@@ -195,8 +194,8 @@ namespace RenteTo
 					// Char mode copies every cell's own pair.
 					for(int i=0; i<270; i++ )
 					{
-						*((sbyte *)(cColorSetBuff)+i*2)=(sbyte)((*((byte *)(Project_Struct.pSetColor)+i*2+1))-1);
-						*((sbyte *)(cColorSetBuff)+i*2+1)=(sbyte)((*((byte *)(Project_Struct.pSetColor)+i*2))-1);
+						*(cColorSetBuff+i*2)=(sbyte)((*((byte *)(Project_Struct.pSetColor)+i*2+1))-1);
+						*(cColorSetBuff+i*2+1)=(sbyte)((*((byte *)(Project_Struct.pSetColor)+i*2))-1);
 					}
 					break;
 				default:
