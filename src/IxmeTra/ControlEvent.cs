@@ -47,13 +47,11 @@ namespace IxmeTra
 			//serial port connect setting
 			//=================================================================================
 			
-			ProjectForm Project_Struct1;
 			CommonEvent Common_Event = new CommonEvent();
 			
-			Project_Struct1=Project_Struct;
 			// A help click shows its text, restores the cursor and clears HelpFlag, so only the
 			// next click is treated as a help request.
-			if (Project_Struct1.HelpFlag)
+			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("This Utility will automatically search all the available COM port of your device. Please assign COM port here.", "Help");
 				Project_Struct.Form.Cursor = Cursors.Default;	
@@ -62,7 +60,7 @@ namespace IxmeTra
 				return;
 			}  
 			
-			Common_Event.CheckCOMPort(Project_Struct1);
+			Common_Event.CheckCOMPort(Project_Struct);
 		}
 		/// <summary>
 		/// This handler only does work in help mode; a normal click leaves the combobox to its own

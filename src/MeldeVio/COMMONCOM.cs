@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using MeldeVio;
 namespace MeldeVio
 {
     public partial class COMMONCOM
@@ -466,7 +465,7 @@ namespace MeldeVio
                         [MarshalAs(UnmanagedType.U1)] bool Recovered)
         {
 
-		    int		    i, j;
+		    int		    i;
 
 		
 		    byte []   RetBuff;
@@ -665,8 +664,7 @@ namespace MeldeVio
 
                 // Each word adds one step, so the range 0xFFFC..0x1800 gives (0xFFFC - 0x1800) / 4
                 // + 1 = 0x39FF + 1 = 14848 steps. The bar's Maximum has to allow this.
-                j = SGprogressBar.Value + 1;
-                SGprogressBar.Value = j;
+                SGprogressBar.Value = SGprogressBar.Value + 1;
                 Application.DoEvents();
             }
 
@@ -882,7 +880,6 @@ namespace MeldeVio
 	        int	             nCmdSize;
 	        int	             m;
 	        int	             n;
-	        int	             nTxDataCnt;
 	        int	             nTxSize;
 
 	        byte[]    cVFDReadBuff;
@@ -939,9 +936,7 @@ namespace MeldeVio
                 // The progress bar advances by bytes sent, so its Maximum must cover 224640 per
                 // image (multiplied by the count for a list). Setting Value above Maximum throws,
                 // so the caller has to size and reset the bar.
-                nTxDataCnt = SGprogressBar.Value;
-                nTxDataCnt = nTxDataCnt + nTxSize;
-                SGprogressBar.Value = nTxDataCnt;
+                SGprogressBar.Value = SGprogressBar.Value + nTxSize;
 
 
                 double dTime1;   

@@ -182,8 +182,6 @@ namespace NormeVio
 		//=================================================================================
 		private unsafe void ColorFontClick(Object sender, EventArgs e)
 		{
-			Color green = new Color() ;
-			
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Apply the Character Color and Ground Color setting in this sheet.", "Help");
@@ -194,8 +192,7 @@ namespace NormeVio
 
 			// The swatch's own BackColor becomes the sample's text colour, and its Tag becomes the
 			// character colour code in SampleColor[0].
-			green = ((Label)sender).BackColor;
-			Project_Struct.FontColor.Sample.ForeColor=green;
+			Project_Struct.FontColor.Sample.ForeColor=((Label)sender).BackColor;
 			*Project_Struct.SampleColor = (SByte)Convert.ToInt16(((Label)sender).Tag) ;
 		}
 		//=================================================================================
@@ -203,8 +200,6 @@ namespace NormeVio
 		//=================================================================================
 		private unsafe void ColorBackClick(Object sender, EventArgs e)
 		{
-			Color red = new Color();
-
 			// Returns without clearing HelpFlag, so help mode stays on after this click.
 			if (Project_Struct.HelpFlag)
 			{
@@ -213,8 +208,7 @@ namespace NormeVio
 			
 			// SampleColor[1] holds the background colour code, next to the character code in
 			// SampleColor[0].
-			red = ((Label)sender).BackColor;	
-			Project_Struct.FontColor.Sample.BackColor=red;
+			Project_Struct.FontColor.Sample.BackColor=((Label)sender).BackColor;
 			*(Project_Struct.SampleColor+1) = (SByte)Convert.ToInt16(((Label)sender).Tag) ;	
 		}
 		//=================================================================================
@@ -222,8 +216,6 @@ namespace NormeVio
 		//=================================================================================
 		private unsafe void ColorClick(Object sender, EventArgs e)
 		{
-			Color green = new Color(), blue = new Color();
-
 			// Returns without clearing HelpFlag, so help mode stays on after this click.
 			if (Project_Struct.HelpFlag)
 			{
@@ -233,10 +225,8 @@ namespace NormeVio
 			// The Tag packs both colour codes: the remainder after dividing by 100 is the
 			// character colour and the quotient is the background, e.g. tag 305 gives character 5
 			// and background 3.
-			green = ((Label)sender).ForeColor	;
-			Project_Struct.FontColor.Sample.ForeColor=green;
-			blue = ((Label)sender).BackColor	;		
-			Project_Struct.FontColor.Sample.BackColor=blue;
+			Project_Struct.FontColor.Sample.ForeColor=((Label)sender).ForeColor;
+			Project_Struct.FontColor.Sample.BackColor=((Label)sender).BackColor;
 			*Project_Struct.SampleColor = (SByte)(Convert.ToInt16(((Label)sender).Tag) % 100) ;
 			*(Project_Struct.SampleColor+1) = (SByte)(Convert.ToInt16(((Label)sender).Tag) / 100) ;
 		}

@@ -219,7 +219,7 @@ namespace WelteVo {
 		/// and is not filtered here.
 		/// </summary>
 		public void Line_Hex_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
-			e.Handled = true;;
+			e.Handled = true;
 			if (e.KeyChar >= '0' && e.KeyChar <= '9') {
 				e.Handled = false;
 			}
@@ -259,8 +259,6 @@ namespace WelteVo {
 			uint Temp_uint;
 			int Temp_int;
 			CommonEvent CommonEvent_Form = new CommonEvent();
-			CommonEvent CommonEvent_Form_1 = null;
-			CommonEvent_Form_1 = new CommonEvent();
 			e_Temp = (TextBox) sender;
 			if (e_Temp.Text != "") {
 				Temp_int = e_Temp.Text.Length;
@@ -279,7 +277,7 @@ namespace WelteVo {
 				// Restores the value cleared in Line_Hex_Enter, then clears the saved copy so it
 				// cannot be restored into another box later.
 				e_Temp.Text = TempStringData;
-				CommonEvent_Form_1.RunHexToStr(Project_Struct);
+				CommonEvent_Form.RunHexToStr(Project_Struct);
 				TempStringData = "";
 			}
 		}
