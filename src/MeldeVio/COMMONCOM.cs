@@ -30,11 +30,11 @@ namespace MeldeVio
         {
             int    j,i,k,n;
             byte[] cVFDCmd;
-            byte[] cIniFear;
+            byte[] cIniSetting;
             byte[] cIniColor;
 
             cVFDCmd = new byte[2];
-            cIniFear = new byte[157];
+            cIniSetting = new byte[157];
             cIniColor = new byte[540];         
 
             cVFDCmd[0] = 27;
@@ -70,11 +70,11 @@ namespace MeldeVio
             n = serialPort.BytesToRead;
             if ( n > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[n];
-                serialPort.Read(abcd, 0, n);
+                var cClearBuff = new byte[n];
+                serialPort.Read(cClearBuff, 0, n);
             }
 
-            // get fear data
+            // get setting data
             i = 0;
             do 
             {
@@ -109,9 +109,9 @@ namespace MeldeVio
                 return false;
             }
 
-	        serialPort.Read(cIniFear, 0, 157);  
+	        serialPort.Read(cIniSetting, 0, 157);  
 
-	        if (cIniFear[0] != 170)
+	        if (cIniSetting[0] != 170)
 	        {
 		        serialPort.Close();  // close comport
                 return false;
@@ -119,22 +119,22 @@ namespace MeldeVio
 
 	        for ( k = 0; k < 157; k++)
 	        {
-		        cVFDReadBuff[k] = (sbyte)cIniFear[k];
+		        cVFDReadBuff[k] = (sbyte)cIniSetting[k];
 	        }
 
 
             n = serialPort.BytesToRead;
             if ( n > 0 )
             {// recieved data comport data clear
-                byte[] abcd = new byte[n];
-                serialPort.Read(abcd, 0, n);
+                byte[] cClearBuff = new byte[n];
+                serialPort.Read(cClearBuff, 0, n);
             }
 
 
 	        // The first received byte (170) is echoed back as the request for the colour block.
 	        // Leftover bytes are drained first so they cannot be read as the start of the 540-byte
 	        // block.
-	        serialPort.Write(cIniFear, 0, 1);    
+	        serialPort.Write(cIniSetting, 0, 1);    
 	        while (serialPort.BytesToWrite != 0);
 
 	        // get color set
@@ -242,8 +242,8 @@ namespace MeldeVio
             int  nCnt =  serialPort.BytesToRead;
             if ( nCnt > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[nCnt];
-                serialPort.Read(abcd, 0, nCnt);
+                var cClearBuff = new byte[nCnt];
+                serialPort.Read(cClearBuff, 0, nCnt);
             }
 
  	        // The rate change comes after the input drain, so leftover bytes at the old rate
@@ -332,8 +332,8 @@ namespace MeldeVio
             int  nCnt =  serialPort.BytesToRead;
             if ( nCnt > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[nCnt];
-                serialPort.Read(abcd, 0, nCnt);
+                var cClearBuff = new byte[nCnt];
+                serialPort.Read(cClearBuff, 0, nCnt);
             }
 
             if (Change115200(serialPort, true, 10000) == false)
@@ -436,8 +436,8 @@ namespace MeldeVio
             int  nCnt =  serialPort.BytesToRead;
             if ( nCnt > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[nCnt];
-                serialPort.Read(abcd, 0, nCnt);
+                var cClearBuff = new byte[nCnt];
+                serialPort.Read(cClearBuff, 0, nCnt);
             }
 
 
@@ -498,8 +498,8 @@ namespace MeldeVio
             nCnt =  serialPort.BytesToRead;
             if ( nCnt > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[nCnt];
-                serialPort.Read(abcd, 0, nCnt);
+                var cClearBuff = new byte[nCnt];
+                serialPort.Read(cClearBuff, 0, nCnt);
             }
 
 
@@ -730,8 +730,8 @@ namespace MeldeVio
             n = serialPort.BytesToRead;
             if ( n > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[n];
-                serialPort.Read(abcd, 0, n);
+                var cClearBuff = new byte[n];
+                serialPort.Read(cClearBuff, 0, n);
             }
 
 
@@ -767,8 +767,8 @@ namespace MeldeVio
             n = serialPort.BytesToRead;
             if ( n > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[n];
-                serialPort.Read(abcd, 0, n);
+                var cClearBuff = new byte[n];
+                serialPort.Read(cClearBuff, 0, n);
             }
 
 
@@ -825,8 +825,8 @@ namespace MeldeVio
             n = serialPort.BytesToRead;
             if ( n > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[n];
-                serialPort.Read(abcd, 0, n);
+                var cClearBuff = new byte[n];
+                serialPort.Read(cClearBuff, 0, n);
             }
 
             serialPort.Close();
@@ -857,8 +857,8 @@ namespace MeldeVio
             n = serialPort.BytesToRead;
             if ( n > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[n];
-                serialPort.Read(abcd, 0, n);
+                var cClearBuff = new byte[n];
+                serialPort.Read(cClearBuff, 0, n);
             }
 
 	        return true;
@@ -1111,8 +1111,8 @@ namespace MeldeVio
             nRead = serialPort.BytesToRead;
             if ( nRead > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[nRead];
-            	serialPort.Read(abcd, 0, nRead);
+                var cClearBuff = new byte[nRead];
+            	serialPort.Read(cClearBuff, 0, nRead);
             }
 
 
@@ -1172,8 +1172,8 @@ namespace MeldeVio
             nRead = serialPort.BytesToRead;
             if ( nRead > 0 )
             {// recieved data comport data clear
-                var abcd = new byte[nRead];
-            	serialPort.Read(abcd, 0, nRead);
+                var cClearBuff = new byte[nRead];
+            	serialPort.Read(cClearBuff, 0, nRead);
             }
 
 
