@@ -1,8 +1,8 @@
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The drag state kept in native memory: ProjectForm allocates its 20 bytes. The title bar reads
-/// the first three fields as its FormMoveState.
+/// The drag state kept in native memory: ProjectForm allocates its 20 bytes. The title bar uses
+/// the first three fields.
 /// </summary>
 [StructLayout(LayoutKind.Sequential)]
 public struct MoveForm

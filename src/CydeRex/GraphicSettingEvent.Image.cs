@@ -185,7 +185,7 @@ namespace CydeRex
             int v;
 
             // No picture inserted: a black area.
-            if ((IntPtr)SourceImageData==IntPtr.Zero || width==0 || height==0)
+            if (SourceImageData==null || width==0 || height==0)
                 {
                 PicWidth=0;
                 PicHeight=0;

@@ -545,7 +545,7 @@ namespace CydeRex
 		unsafe void CommonLoadImage(Bitmap bmp)
 		    {
 		    uint memlen;
-		    if(!((IntPtr)SourceImageData==IntPtr.Zero))
+		    if(SourceImageData!=null)
 				{
 				Module1.free(SourceImageData); 
 				}
@@ -586,11 +586,11 @@ namespace CydeRex
 		    {
             if (Project_Struct.Graphic.CutLine.Text!="" && Project_Struct.Graphic.GraphicMode.Text!="")
                 {
-                if(!((IntPtr)ShowImageData==IntPtr.Zero))
+                if(ShowImageData!=null)
 				    {
 				    Module1.free(ShowImageData); 
 				    }
-                if(!((IntPtr)ShowImageData16bit==IntPtr.Zero))
+                if(ShowImageData16bit!=null)
 				    {
 				    Module1.free(ShowImageData16bit); 
 				    }

@@ -917,7 +917,7 @@ namespace GarriTo
                     Project_Struct.FontColor.aColorSet[i].Height = 18;
                     Project_Struct.FontColor.aColorSet[i].Top = top;
                     Project_Struct.FontColor.aColorSet[i].Left = left;
-                    Project_Struct.FontColor.aColorSet[i].Font = new Font("MS Sans Serif", 10.25f, System.Drawing.FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+                    Project_Struct.FontColor.aColorSet[i].Font = new Font("MS Sans Serif", 10.25f, System.Drawing.FontStyle.Bold, GraphicsUnit.Point, 0);
                     Project_Struct.FontColor.aColorSet[i].BorderStyle = Project_Struct.FontColor.Sample.BorderStyle;
                     Project_Struct.FontColor.aColorSet[i].Text = "A";
                     // The Tag holds the grid index, so the same index reaches this cell's two
@@ -957,7 +957,7 @@ namespace GarriTo
                 Project_Struct.FontColor.aColorLineSet[i].Height = 18;
                 Project_Struct.FontColor.aColorLineSet[i].Top = top1;
                 Project_Struct.FontColor.aColorLineSet[i].Left = 30;
-                Project_Struct.FontColor.aColorLineSet[i].Font = new Font("MS Sans Serif", 10.25f, System.Drawing.FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+                Project_Struct.FontColor.aColorLineSet[i].Font = new Font("MS Sans Serif", 10.25f, System.Drawing.FontStyle.Bold, GraphicsUnit.Point, 0);
                 Project_Struct.FontColor.aColorLineSet[i].BorderStyle = Project_Struct.FontColor.Sample.BorderStyle;
                 Project_Struct.FontColor.aColorLineSet[i].Text = "A  A  A  A  A  A  A  A  A  A  A  A  A  A  A  A  A  A  A  A";
                 // The Tag is the grid index of the row's first cell: 0, 30, 60, ... 240. Row r
@@ -981,7 +981,7 @@ namespace GarriTo
             Project_Struct.FontColor.aColorPageSet.Height = 216;
             Project_Struct.FontColor.aColorPageSet.Top = 30;
             Project_Struct.FontColor.aColorPageSet.Left = 30;
-            Project_Struct.FontColor.aColorPageSet.Font = new Font("MS Sans Serif", 10.25f, System.Drawing.FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            Project_Struct.FontColor.aColorPageSet.Font = new Font("MS Sans Serif", 10.25f, System.Drawing.FontStyle.Bold, GraphicsUnit.Point, 0);
             Project_Struct.FontColor.aColorPageSet.BorderStyle = Project_Struct.FontColor.Sample.BorderStyle;
             String Ltxt = "A  A  A  A  A  A  A  A  A  A  A  A  A  A  A  A  A  A  A  A";
             String Ent  = "\n";

@@ -6,13 +6,6 @@ using BradeDex;
  
 namespace PriveVo
 {
-	internal struct FormMoveState
-	{
-		public byte Moving;
-		public int MouseX;
-		public int MouseY;
-	}
-
 	public class TitleBarEvent
 
 	{
@@ -47,32 +40,32 @@ namespace PriveVo
 		//------------------------------------Title move event
 		private unsafe void Title_MouseDown(object sender, MouseEventArgs e)
 		{
-			// MoveFormCtrl is read as a pointer to a FormMoveState, so all three title handlers
-			// share one drag state that lives outside this object.
-			FormMoveState* moveState=(FormMoveState*)Project_Struct.MoveFormCtrl;
-			moveState->Moving=1;
-			moveState->MouseX=e.X;
-			moveState->MouseY=e.Y;
+			// All three title handlers share the one drag state that MoveFormCtrl points to,
+			// outside this object.
+			MoveForm* moveState=Project_Struct.MoveFormCtrl;
+			moveState->MouseDown=1;
+			moveState->X=e.X;
+			moveState->Y=e.Y;
 		}
 
 		private unsafe void Title_MouseMove(object sender, MouseEventArgs e)
 		{
-			FormMoveState* moveState=(FormMoveState*)Project_Struct.MoveFormCtrl;
-			if(moveState->Moving!=0)
+			MoveForm* moveState=Project_Struct.MoveFormCtrl;
+			if(moveState->MouseDown!=0)
 			{
 			  int x;
 			  // The form keeps the offset it had at press. With Left 300 and a press at X 40, a
 			  // move event at X 55 sets Left to 315.
-			  x=Project_Struct.Form.Left-moveState->MouseX;
+			  x=Project_Struct.Form.Left-moveState->X;
 			  Project_Struct.Form.Left=e.X+x;
-			  x=Project_Struct.Form.Top-moveState->MouseY;
+			  x=Project_Struct.Form.Top-moveState->Y;
 			  Project_Struct.Form.Top=e.Y+x;
 			}
 		}
 		private unsafe void Title_MouseUp(object sender, MouseEventArgs e)
 		{
-			FormMoveState* moveState=(FormMoveState*)Project_Struct.MoveFormCtrl;
-			moveState->Moving=0;
+			MoveForm* moveState=Project_Struct.MoveFormCtrl;
+			moveState->MouseDown=0;
 		}
 		
 		private  void Close_MouseEnter(object sender, EventArgs e)
