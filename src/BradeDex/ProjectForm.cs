@@ -257,7 +257,7 @@ namespace BradeDex
         public ProjectGraphic Graphic;
         public ProjectFontColor FontColor;
         public ProjectAdvice Advice;
-        public Form Form;
+        public Form From;
         public PictureBox Title;
         public Label labelVersion;
         public PictureBox Cls;

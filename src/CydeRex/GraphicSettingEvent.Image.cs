@@ -87,7 +87,7 @@ namespace CydeRex
             if(Project_Struct.HelpFlag == true)
                 {
                 MessageBox.Show("Insert the graphic file you would like to show on TD777.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
                 Project_Struct.HelpFlag = false;
                 }
             else
@@ -113,7 +113,7 @@ namespace CydeRex
             if(Project_Struct.HelpFlag == true)
                 {
                 MessageBox.Show("Add the inserted graphic to the graphic list.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
                 Project_Struct.HelpFlag = false;
                 }
             else

@@ -95,7 +95,7 @@ namespace CydeRex
 			if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("After you insert the graphic file, you can easily finish the graphic size setting here.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
 	        }
@@ -110,7 +110,7 @@ namespace CydeRex
 			if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("Previewing your graphic file on TD777 without downloading to display.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
 			else
@@ -159,7 +159,7 @@ namespace CydeRex
            	if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("Adjusting the brightness of graphic here.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
             }
@@ -168,7 +168,7 @@ namespace CydeRex
         	if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("Back to graphic default setting, which is set to be 0.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
 			else
@@ -185,7 +185,7 @@ namespace CydeRex
 			if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("Here you can arrange the downloading order of your 14 graphics.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
            }
@@ -196,7 +196,7 @@ namespace CydeRex
 			if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("Adjust the graphic list order.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
 			else
@@ -225,7 +225,7 @@ namespace CydeRex
 			if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("Adjust the graphic list order.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
 			else
@@ -254,7 +254,7 @@ namespace CydeRex
 			if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("By this you can select the certain graphic, then preview it on your TD777.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
 			else
@@ -287,7 +287,7 @@ namespace CydeRex
 			if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("By this you can select the certain graphic, then download only this graphic to TD777.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
 			else
@@ -326,7 +326,7 @@ namespace CydeRex
 			if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("By this you can delete the graphic you select from the graphic list.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
 			else
@@ -364,7 +364,7 @@ namespace CydeRex
 			if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("By this you can clear current graphic list with one click.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
 			else
@@ -395,7 +395,7 @@ namespace CydeRex
 			if(Project_Struct.HelpFlag == true)
 				{
 				MessageBox.Show("By this you can download entire graphic list to TD777 with one click.","Help");
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag = false;
 				}
 			else

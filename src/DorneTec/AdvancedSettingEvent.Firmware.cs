@@ -17,7 +17,7 @@ namespace DorneTec
 		{
 			if(Project_Struct.HelpFlag){
 				MessageBox.Show("This is the second step of firmware updating. Download the firmware file you inserted to TD777.","Help");
-				Project_Struct.Form.Cursor=Cursors.Default;
+				Project_Struct.From.Cursor=Cursors.Default;
 				Project_Struct.HelpFlag=false;
 			}else{
 				COMMONCOM COMMONCOMCtrl=new COMMONCOM();

@@ -28,7 +28,7 @@ namespace DorneTec
 		{
 			if(Project_Struct.HelpFlag){
 				MessageBox.Show("TD777 supports 2 types of baud rate setting. If you need to change baud rate setting, please apply here.","Help");
-				Project_Struct.Form.Cursor=Cursors.Default;
+				Project_Struct.From.Cursor=Cursors.Default;
 				Project_Struct.HelpFlag=false;
 			}
 		}
@@ -36,7 +36,7 @@ namespace DorneTec
 		{
 			if(Project_Struct.HelpFlag){
 				MessageBox.Show("TD777 supports 11 types of command. Please select what your device need and apply command setting here.","Help");
-				Project_Struct.Form.Cursor=Cursors.Default;
+				Project_Struct.From.Cursor=Cursors.Default;
 				Project_Struct.HelpFlag=false;
 			}
 		}
@@ -44,7 +44,7 @@ namespace DorneTec
 		{
 			if(Project_Struct.HelpFlag){
 				MessageBox.Show("Here you could apply, when TD777 remains idle, how long it will automatically return to screensaver mode.","Help");
-				Project_Struct.Form.Cursor=Cursors.Default;
+				Project_Struct.From.Cursor=Cursors.Default;
 				Project_Struct.HelpFlag=false;
 			}		
 		}
@@ -57,7 +57,7 @@ namespace DorneTec
 		{
 			if(Project_Struct.HelpFlag){
 				MessageBox.Show("This is the first step of firmware updating. Insert the right version of .bin file to achieve this.","Help");
-				Project_Struct.Form.Cursor=Cursors.Default;
+				Project_Struct.From.Cursor=Cursors.Default;
 				Project_Struct.HelpFlag=false;
 			}else{
 			OpenFileDialog FileDialog1 = new System.Windows.Forms.OpenFileDialog();
@@ -96,7 +96,7 @@ namespace DorneTec
 		{
 			if(Project_Struct.HelpFlag){
 				MessageBox.Show("When the TD777 is shut down and unable to turn on anymore, you need to select this then you could successfully finish the firmware updating.","Help");
-				Project_Struct.Form.Cursor=Cursors.Default;
+				Project_Struct.From.Cursor=Cursors.Default;
 				Project_Struct.HelpFlag=false;
 			}						
 		}

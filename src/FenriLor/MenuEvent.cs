@@ -114,7 +114,7 @@ namespace FenriLor
 		                break;
 		            }
                 // Help mode applies to one click only: the cursor and flag are reset either way.
-                Project_Struct.Form.Cursor = System.Windows.Forms.Cursors.Default;
+                Project_Struct.From.Cursor = System.Windows.Forms.Cursors.Default;
 			    Project_Struct.HelpFlag=false;
 		        }
 		    else

@@ -65,7 +65,7 @@ namespace GarriTo
             Project_Struct.initFlag = false;
 
             // set Text
-            Project_Struct.Form.Text = "TD777 Setup Utility";
+            Project_Struct.From.Text = "TD777 Setup Utility";
             Project_Struct.Cls.Image = Project_Struct.imageList2.Images[1];
             Project_Struct.Help.Image = Project_Struct.imageList1.Images[0];
 
@@ -331,7 +331,7 @@ namespace GarriTo
             }              
             // The form is disabled during the port scan so the user cannot act on it until a port
             // is chosen. It is enabled again straight afterwards.
-            Project_Struct.Form.Enabled = false;
+            Project_Struct.From.Enabled = false;
             ProjectEvent.ScanTD777COMPort(Project_Struct);
             // If the scan selects no port, the first entry is selected, which is COM1 when the
             // list held nothing else.
@@ -339,7 +339,7 @@ namespace GarriTo
             {
                 Project_Struct.groupBox.ComPort.SelectedIndex = 0;
             }           
-            Project_Struct.Form.Enabled = true;  
+            Project_Struct.From.Enabled = true;  
 
             Project_Struct.initFlag = true;
         }

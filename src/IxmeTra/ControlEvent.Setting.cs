@@ -125,7 +125,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Get the current setting of TD777 and show it in this Utility.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;
+				Project_Struct.From.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}
@@ -158,7 +158,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Download all the setting of this Utility to TD777.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;
+				Project_Struct.From.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}
@@ -176,7 +176,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Download the 9 lines of scroll text to TD777.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;
+				Project_Struct.From.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}
@@ -201,7 +201,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Save all the setting of this Utility to a setting file.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;
+				Project_Struct.From.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}
@@ -223,7 +223,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Load the setting from a setting file you saved before.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;
+				Project_Struct.From.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}
@@ -252,7 +252,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Read the language list again from the Language file.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;
+				Project_Struct.From.Cursor = Cursors.Default;
 				Project_Struct.HelpFlag = false;
 				return;
 			}

@@ -54,7 +54,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("This Utility will automatically search all the available COM port of your device. Please assign COM port here.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;	
+				Project_Struct.From.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				
 				return;
@@ -77,7 +77,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("This column showed the current Baud Rate of TD777. All the setting would be successfully applied after you choose the right baud rate.", "Help");	
-				Project_Struct.Form.Cursor = Cursors.Default;	
+				Project_Struct.From.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}  
@@ -92,7 +92,7 @@ namespace IxmeTra
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Apply all the default setting back to TD777.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;	
+				Project_Struct.From.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				
 				return; 

@@ -170,7 +170,7 @@ namespace NormeVio
 						break;
 				
 			}
-				Project_Struct.Form.Cursor = Cursors.Default;	
+				Project_Struct.From.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 
@@ -185,7 +185,7 @@ namespace NormeVio
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Apply the Character Color and Ground Color setting in this sheet.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;	
+				Project_Struct.From.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}
@@ -338,7 +338,7 @@ namespace NormeVio
 				
 				MessageBox.Show("You could enter some message and send it to TD777 here.", "Help");
 				
-				Project_Struct.Form.Cursor = Cursors.Default;	
+				Project_Struct.From.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}
@@ -354,7 +354,7 @@ namespace NormeVio
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Select this box then you can send HEX command to TD777.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;	
+				Project_Struct.From.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}
@@ -368,7 +368,7 @@ namespace NormeVio
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Here you can enter some text as testing message then send out, or you can select the “HEX” then send out the HEX command for testing.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;	
+				Project_Struct.From.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}
@@ -383,7 +383,7 @@ namespace NormeVio
 			if (Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Clear all the data in the message box.", "Help");
-				Project_Struct.Form.Cursor = Cursors.Default;	
+				Project_Struct.From.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}
@@ -400,7 +400,7 @@ namespace NormeVio
 			{
 				MessageBox.Show("Send out your data to TD777.", "Help");
 			
-				Project_Struct.Form.Cursor = Cursors.Default;	
+				Project_Struct.From.Cursor = Cursors.Default;	
 				Project_Struct.HelpFlag = false;	
 				return;
 			}

@@ -56,10 +56,10 @@ namespace PriveVo
 			  int x;
 			  // The form keeps the offset it had at press. With Left 300 and a press at X 40, a
 			  // move event at X 55 sets Left to 315.
-			  x=Project_Struct.Form.Left-moveState->X;
-			  Project_Struct.Form.Left=e.X+x;
-			  x=Project_Struct.Form.Top-moveState->Y;
-			  Project_Struct.Form.Top=e.Y+x;
+			  x=Project_Struct.From.Left-moveState->X;
+			  Project_Struct.From.Left=e.X+x;
+			  x=Project_Struct.From.Top-moveState->Y;
+			  Project_Struct.From.Top=e.Y+x;
 			}
 		}
 		private unsafe void Title_MouseUp(object sender, MouseEventArgs e)
@@ -92,7 +92,7 @@ namespace PriveVo
 			if(Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Close this application.","Help");
-				Project_Struct.Form.Cursor=Cursors.Default;
+				Project_Struct.From.Cursor=Cursors.Default;
 				Project_Struct.HelpFlag=false;
 				}
 			else
@@ -104,7 +104,7 @@ namespace PriveVo
 				  // ExitForm is cleared just before Close, so whatever reads it during closing
 				  // sees false for this exit path.
 				  Project_Struct.ExitForm=false;
-				  Project_Struct.Form.Close();
+				  Project_Struct.From.Close();
 				}
 		 }
 		}
@@ -126,13 +126,13 @@ namespace PriveVo
 			if(Project_Struct.HelpFlag)
 			{
 				MessageBox.Show("Press this question button first, then press the function button will show the introduction message box.","Help");
-				Project_Struct.Form.Cursor=Cursors.Default;
+				Project_Struct.From.Cursor=Cursors.Default;
 				Project_Struct.HelpFlag=false;
 				}
 			else
 			{
 				Project_Struct.Help.Image=Project_Struct.imageList1.Images[2];
-				Project_Struct.Form.Cursor=Cursors.Help;
+				Project_Struct.From.Cursor=Cursors.Help;
 				Project_Struct.HelpFlag=true;
 			}
 		}

@@ -2912,7 +2912,7 @@ namespace TD777
 
             Project_Struct.imageList1 = this.imageList1;
             Project_Struct.imageList2 = this.imageList2;
-            Project_Struct.Form = this;
+            Project_Struct.From = this;
             Project_Struct.Title = this.Title;
             Project_Struct.labelVersion = this.labelVersion;
             Project_Struct.Cls = this.Cls;

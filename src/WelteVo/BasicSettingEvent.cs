@@ -113,14 +113,14 @@ namespace WelteVo {
 		private void Ifont_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("Here included total 36 countries of languages, you could select one language as the main language setting of TD777.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
 		private void CompoundWord_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("Select which kind of compound word you would like to apply.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
@@ -139,7 +139,7 @@ namespace WelteVo {
 		private void standbymode_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("TD777 support 2 types of screensaver setting, one is Scrolling Message with Steady Graphic, and the other is Scrolling Graphic with Steady Message.", "Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
@@ -155,7 +155,7 @@ namespace WelteVo {
 		private void welcome_Graphic_start_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("TD777 could save 14 graphics. So when you choose the “2x20 with Scrolling Graphic” as the screensaver mode, you could assign the graphic scrolling order. Start from which graphic number and end at which graphic number.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
@@ -165,7 +165,7 @@ namespace WelteVo {
 		private void welcome_Graphic_end_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("TD777 could save 14 graphics. So when you choose the “2x20 with Scrolling Graphic” as the screensaver mode, you could assign the graphic scrolling order. Start from which graphic number and end at which graphic number.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
@@ -179,14 +179,14 @@ namespace WelteVo {
 		private void welcome_speed_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("Apply the graphic scrolling speed or flipping  frequency here.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
 		private void VFDMode_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("TD777 has 2 kinds of character size. Big character (24x48) and small character (24x24). Therefore TD777 has 5 types of character lines.\n1. Small character with 2 lines, graphic size: 182(H)x480(W)\n2. Small character with 4 lines, graphic size: 134(H)x480(W)\n3. Small character with 9 lines, no graphic could be shown.\n4. Big character with 2 lines, graphic size: 134(H)x480(W) \n5. Big character with 4 lines, no graphic could be shown.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
@@ -194,14 +194,14 @@ namespace WelteVo {
 		private void Line1String_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("Enter your Screensaver message here, the first line could content 20 characters.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
 		private void Line2String_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("Enter your Screensaver message here, the second line could content 40 characters.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
@@ -244,7 +244,7 @@ namespace WelteVo {
 			Temp_TextBox.Text = "";
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("Enter your Screensaver message here in HEX mode. If you need to enter some special symbol or character, HEX mode could easily achieve that.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
@@ -285,14 +285,14 @@ namespace WelteVo {
 		private void Line1Scroll_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("Apply here if you need Line 1 message to scroll.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
 		private void Line2Scroll_Click(object sender, System.EventArgs e) {
 			if (Project_Struct.HelpFlag == true) {
 				MessageBox.Show("Apply here if you need Line 2 message to scroll.","Help");
-				Project_Struct.Form.Cursor=System.Windows.Forms.Cursors.Default;
+				Project_Struct.From.Cursor=System.Windows.Forms.Cursors.Default;
 				Project_Struct.HelpFlag = false;
 			}
 		}
